@@ -1,0 +1,15 @@
+using PELLEBEX.Entity;
+using RENLABEX.CloudFlex.Models.Receivers.Schedules;
+
+namespace PELLEBEX
+{
+    interface IExceptionEditor
+    {
+        /// <summary>
+        /// The presenter passed in receives the edited exception back through its callback.
+        /// </summary>
+        void Set_exception_data(ReceiverScheduleException exception,
+                                IExceptionEditorCallback presenter);
+    }
+
+}
