@@ -334,8 +334,7 @@ namespace PELLEBEX
                 if (LoadDataFromObjectList(objectContent, overwriteName) == 0)
                 {
                     workFileName = filePath;
-                    // Shows only the part after the last backslash as the file name.
-                    var displayFileName = workFileName.Substring(workFileName.LastIndexOf("\\") + 1);
+                    var displayFileName = System.IO.Path.GetFileName(workFileName);
                     view.ShowMenu(true);
                     view.ShowDeviceInfo(displayFileName, workFileName, EConnectionSource.LOCAL_FILE);
                     view.LoadProperties(receiverSettings);
@@ -3422,8 +3421,7 @@ namespace PELLEBEX
                 {
                     if (!workFileName.Contains(result.fileName))
                     {
-                        var path = workFileName.Substring(0, workFileName.LastIndexOf("\\"));
-                        workFileName = $"{path}\\{result.fileName}";
+                        workFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(workFileName), result.fileName);
                         view.Show_message(14, result.fileName);
                         view.ShowDeviceInfo(result.fileName, workFileName, EConnectionSource.LOCAL_FILE);
                     }
@@ -3808,6 +3806,8 @@ namespace PELLEBEX
         public void ViewCancel_update()
         {
             view.Show_in_log_box("Anulowanie aktualizacji!!!\r\n");
+            fileStream?.Dispose();
+            fileStream = null;
             appState = APP_STATE.NORMAL_COMMUNICATION;
             view.Show_update_progress_window(false);
         }

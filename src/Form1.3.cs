@@ -7,17 +7,12 @@ using System.IO;
 using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Threading;
-using PELLEBEX.Models.Dialogs;
 using PELLEBEX.Properties;
-using PELLEBEX.View;
 using System.Globalization;
 using System.Net.NetworkInformation;
 using System.Net.Http;
-using PELLEBEX.View.Menu;
 using PELLEBEX.Help;
 using DTM.CloudFlex.Models.Receivers;
-using PELLEBEX.Models.Dialogs.Warnings;
-using PELLEBEX.Presenter;
 using DTM.CloudFlex.Models.Receivers.Controllers;
 
 namespace PELLEBEX
@@ -34,7 +29,7 @@ namespace PELLEBEX
         {
             if (lang == "en")
             {
-                Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-EN");
+                Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
             if (lang == "pl")
             {

@@ -50,22 +50,22 @@ namespace PELLEBEX
 								{
 									if (array2[1] == 80)
 									{
-										corePresenter.HidSet_flex_status(FLEX_STATUS.READY, show: true);
+										corePresenter.HidSet_flex_status(FLEX_STATUS.READY, state: true);
 										Show_in_log_box("Flex connection established");
 									}
 									if (array2[1] == 81)
 									{
-										corePresenter.HidSet_flex_status(FLEX_STATUS.BOOTMODE, show: true);
+										corePresenter.HidSet_flex_status(FLEX_STATUS.BOOTMODE, state: true);
 										Show_in_log_box("Flex in bootmode");
 									}
 									if (array2[1] == 130)
 									{
-										corePresenter.HidSet_flex_status(FLEX_STATUS.CARD_DISCONNECTED, show: true);
+										corePresenter.HidSet_flex_status(FLEX_STATUS.CARD_DISCONNECTED, state: true);
 										Show_in_log_box("PELLEBEX <-> Flex disconnected");
 									}
 									if (array2[1] == 131)
 									{
-										corePresenter.HidSet_flex_status(FLEX_STATUS.NEED_TIME, show: true);
+										corePresenter.HidSet_flex_status(FLEX_STATUS.NEED_TIME, state: true);
 										Show_in_log_box("Flex need current time");
 									}
 									// Reply 129 carries data. The flag is set first so later

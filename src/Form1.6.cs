@@ -1,12 +1,5 @@
-using RENLABEX.CloudFlex.Models.Forms.Menu;
-using RENLABEX.CloudFlex.Models.Lib.Frame;
-using RENLABEX.CloudFlex.Models.Lib.Shared.Enums;
-using RENLABEX.CloudFlex.Models.Lib.Shared.Soundboard;
-using RENLABEX.CloudFlex.Models.Receivers;
-using RENLABEX.CloudFlex.Models.Receivers.Controllers;
-using RENLABEX.CloudFlex.Models.Receivers.Params;
-using RENLABEX.CloudFlex.Models.Receivers.TimeElements;
-using PELLEBEX.ManageBluetooth;
+using DTM.CloudFlex.Models.Receivers;
+using DTM.CloudFlex.Models.Receivers.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -819,7 +812,7 @@ namespace PELLEBEX
 		private async Task<double> GetAvailableAppVersion()
 		{
 			double availableVersion = 1;
-			string appVersionPath = "http://updates.example/firmware/LocalFlex/local_flex.txt";
+			string appVersionPath = Properties.Main.Default.AppVersionUrl;
 			await Task.Run(() =>
 			{
 				try

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using CloudFlex.CommonCore;
 using PELLEBEX.Properties;
 
 

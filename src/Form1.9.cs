@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using DTM.CloudFlex.BLL.Abstract;
 using DTM.CloudFlex.Models.Receivers;
 using DTM.CloudFlex.Models.Receivers.Controllers;
 using DTM.CloudFlex.Models.Receivers.Events;
 using DTM.CloudFlex.Models.Receivers.Schedules;
-using DTM.CloudFlex.BLL.UI;
 using System.Net.NetworkInformation;
 using System.Collections.Concurrent;
 

@@ -244,7 +244,7 @@ namespace PELLEBEX
             string backupDirectory = programDirectory.FullName + "\\backup";
             System.IO.FileInfo backupFile = new System.IO.FileInfo(filePath);
 
-            string fileName = filePath.Substring(filePath.LastIndexOf('\\'));
+            string fileName = "\\" + System.IO.Path.GetFileName(filePath);
             try
             {
                 backupFile.CopyTo(backupDirectory + fileName);
@@ -896,13 +896,13 @@ namespace PELLEBEX
                 {
                     byte[] firmwareData;
                     System.Net.WebClient w = new System.Net.WebClient();
-                    w.BaseAddress = "https://firmware-server.example/";
+                    w.BaseAddress = Properties.Main.Default.FirmwareServerUrl;
                     firmwareData = w.DownloadData("/firmware/latestfirmware?receiverType=Flex868");
                     if (firmwareData.Length != 0)
                     {
                         System.IO.File.WriteAllBytes(saveFileDialog.FileName, firmwareData);
                         firmwareFileName = saveFileDialog.FileName;
-                        string fileName = firmwareFileName.Substring(firmwareFileName.LastIndexOf("\\"));
+                        string fileName = "\\" + System.IO.Path.GetFileName(firmwareFileName);
                         if (updateFirmwareCheck.Checked)
                         {
                             string warningHeader = Help.WarningConfigurator.Get_warning_header(Help.WARNING_ID.FIRMWARE_UPDATE);
@@ -939,7 +939,7 @@ namespace PELLEBEX
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 firmwareFileName = openFileDialog.FileName;
-                string fileName = firmwareFileName.Substring(firmwareFileName.LastIndexOf("\\"));
+                string fileName = "\\" + System.IO.Path.GetFileName(firmwareFileName);
                 string warningHeader = Help.WarningConfigurator.Get_warning_header(Help.WARNING_ID.FIRMWARE_UPDATE);
                 string warningMessage = Properties.Messages.Are_you_sure_you_want_to_upload + " " + descBox.Text + " (" + idBox.Text + ") " + Properties.Messages.Firmware_file + fileName + "\r\n\r\n" + Properties.Messages.The_software_update_process;
                 string[] buttonsTxt = Help.WarningConfigurator.Get_warning_buttons_text(Help.WARNING_ID.FIRMWARE_UPDATE);

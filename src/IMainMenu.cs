@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using RENLABEX.CloudFlex.Models.Receivers;
-using RENLABEX.CloudFlex.Models.Receivers.Controllers;
-using RENLABEX.CloudFlex.Models.Receivers.Events;
-using RENLABEX.CloudFlex.Models.Receivers.Schedules;
+using DTM.CloudFlex.Models.Receivers;
+using DTM.CloudFlex.Models.Receivers.Controllers;
+using DTM.CloudFlex.Models.Receivers.Events;
+using DTM.CloudFlex.Models.Receivers.Schedules;
 using PELLEBEX.Help;
 
 namespace PELLEBEX
@@ -35,7 +35,7 @@ namespace PELLEBEX
 
         void LoadProperties(Flex868 data);
 
-        void LoadOutputChannelsSettings(Dictionary<int, RENLABEX.CloudFlex.Models.ReceiverChannel> outChannels);
+        void LoadOutputChannelsSettings(Dictionary<int, DTM.CloudFlex.Models.ReceiverChannel> outChannels);
 
         void LoadInputChannelSettings(Flex868ManualController inputChannel);
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using PELLEBEX.Entity;
-using RENLABEX.CloudFlex.Models.Receivers.Controllers;
+using DTM.CloudFlex.Models.Receivers.Controllers;
 
 namespace PELLEBEX
 {

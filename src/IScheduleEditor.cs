@@ -1,5 +1,5 @@
 using PELLEBEX.Entity;
-using RENLABEX.CloudFlex.Models.Receivers.Schedules;
+using DTM.CloudFlex.Models.Receivers.Schedules;
 
 namespace PELLEBEX
 {

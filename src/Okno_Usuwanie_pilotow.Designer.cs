@@ -299,7 +299,7 @@ namespace PELLEBEX
 			guzik.Size = new System.Drawing.Size(szer, wys);
 		}
 
-        public void setRemotes(ref RENLABEX.CloudFlex.Models.Receivers.Controllers.ReceiverController[] pil)
+        public void setRemotes(ref DTM.CloudFlex.Models.Receivers.Controllers.ReceiverController[] pil)
         {
             if (pil.Length == remotesQty)
             {

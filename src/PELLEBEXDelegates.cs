@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RENLABEX.CloudFlex.Models.Receivers.Programming;
 namespace PELLEBEX
 {
     /// <summary>

@@ -1,7 +1,7 @@
-using RENLABEX.CloudFlex.Models;
-using RENLABEX.CloudFlex.Models.Receivers;
-using RENLABEX.CloudFlex.Models.Receivers.Controllers;
-using RENLABEX.CloudFlex.Models.Receivers.Schedules;
+using DTM.CloudFlex.Models;
+using DTM.CloudFlex.Models.Receivers;
+using DTM.CloudFlex.Models.Receivers.Controllers;
+using DTM.CloudFlex.Models.Receivers.Schedules;
 using PELLEBEX.Help;
 using System;
 using System.Collections.Generic;

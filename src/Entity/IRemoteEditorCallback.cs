@@ -1,4 +1,4 @@
-using RENLABEX.CloudFlex.Models.Receivers.Controllers;
+using DTM.CloudFlex.Models.Receivers.Controllers;
 
 namespace PELLEBEX.Entity
 {

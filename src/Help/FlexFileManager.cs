@@ -50,16 +50,13 @@ namespace PELLEBEX.Help
                 temp_path += @"\" + receiver.Id;
                 DirectoryInfo di_temp = new DirectoryInfo(temp_path);
 
-                // filePath must contain a backslash; without one, idx is -1 and the later
-                // Substring throws, which is reported as status 1.
-                var idx = filePath.LastIndexOf('\\');
-                var filename = filePath.Substring(idx + 1);
+                var filename = Path.GetFileName(filePath);
 
                 if (filename.Contains("."))
                 {
                     filename = filename.Substring(0, filename.LastIndexOf('.'));
                 }
-                filePath = filePath.Substring(0, idx);
+                filePath = Path.GetDirectoryName(filePath);
 
                 DirectoryInfo di = new DirectoryInfo(filePath);
 

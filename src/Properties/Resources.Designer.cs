@@ -416,5 +416,395 @@ namespace PELLEBEX.Properties {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_anuluj_NAK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_anuluj_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_opusc_zakladke_AK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_opusc_zakladke_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_opusc_zakladke_NAK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_opusc_zakladke_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_pozostan_na_zakladce_AK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_pozostan_na_zakladce_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_pozostan_na_zakladce_NAK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_pozostan_na_zakladce_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_zamknij_AK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_zamknij_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DE_bt_zamknij_NAK {
+            get {
+                object obj = ResourceManager.GetObject("DE_bt_zamknij_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_nie_NAK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_nie_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_opusc_zakladke_AK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_opusc_zakladke_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_opusc_zakladke_NAK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_opusc_zakladke_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_pozostan_na_zakladce_AK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_pozostan_na_zakladce_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_pozostan_na_zakladce_NAK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_pozostan_na_zakladce_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_tak_NAK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_tak_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_zamknij_AK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_zamknij_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EN_bt_zamknij_NAK {
+            get {
+                object obj = ResourceManager.GetObject("EN_bt_zamknij_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_anuluj_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_anuluj_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_dalej_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_dalej_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_drukuj_raport_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_drukuj_raport_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_konf_raportu_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_konf_raportu_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_nie_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_nie_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_ok_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_ok_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_opusc_zakladke_AK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_opusc_zakladke_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_opusc_zakladke_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_opusc_zakladke_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_pozostan_na_zakladce_AK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_pozostan_na_zakladce_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_pozostan_na_zakladce_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_pozostan_na_zakladce_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_tak_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_tak_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_usun_wybrane_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_usun_wybrane_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_wklej_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_wklej_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_zamknij_AK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_zamknij_AK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_zamknij_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_zamknij_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap PL_bt_zapisz_zmiany_NAK {
+            get {
+                object obj = ResourceManager.GetObject("PL_bt_zapisz_zmiany_NAK", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_bt_kasuj_black {
+            get {
+                object obj = ResourceManager.GetObject("UNI_bt_kasuj_black", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_bt_kasuj_pomaranczowy {
+            get {
+                object obj = ResourceManager.GetObject("UNI_bt_kasuj_pomaranczowy", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_linia_1100 {
+            get {
+                object obj = ResourceManager.GetObject("UNI_linia_1100", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_linia_pozioma_585_nieb {
+            get {
+                object obj = ResourceManager.GetObject("UNI_linia_pozioma_585_nieb", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_ramka_tlo_combo_boxa {
+            get {
+                object obj = ResourceManager.GetObject("UNI_ramka_tlo_combo_boxa", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_ramka_tlo_edycja_kopii {
+            get {
+                object obj = ResourceManager.GetObject("UNI_ramka_tlo_edycja_kopii", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap UNI_ramka_tlo_text_boxow {
+            get {
+                object obj = ResourceManager.GetObject("UNI_ramka_tlo_text_boxow", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap spiffygif_30x30 {
+            get {
+                object obj = ResourceManager.GetObject("spiffygif_30x30", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }
