@@ -39,6 +39,13 @@ namespace PELLEBEX.Tests
                 && Has_row(Ui.Get<DataGridView>(form, "schedulersGrid"), "Morning") && !Ui.Get<Form>(form, "waitWindow").Visible);
         }
 
+        /// <summary>Waits until the program awaits no reply, so that no timeout outlives the test.</summary>
+        private static void WaitIdle(Form1 form)
+        {
+            Ui.WaitFor(() => !Ui.Get<Form>(form, "waitWindow").Visible);
+            Ui.Pump(300);
+        }
+
         private static void Confirm_warning()
         {
             Ui.OnWindow<WarningWindow>(w => Ui.Get<Button>(w, "dalej_bt").PerformClick());
@@ -125,6 +132,7 @@ namespace PELLEBEX.Tests
                 Ui.WaitFor(() => device.State().Length > 0);
                 Assert.DoesNotContain(device.State(), l => l.Contains("&0702=7654321"));
                 Assert.Contains(device.State(), l => l.Contains("&0702=1234567"));
+                WaitIdle(form);
             }
         }
 
@@ -151,6 +159,7 @@ namespace PELLEBEX.Tests
                 Ui.WaitFor(() => device.State().Any(l => l.Contains("&0204=Fence")));
                 // The receiver's answer to the appended request is loaded again.
                 Ui.WaitFor(() => Ui.Get<TextBox>(form, "descBox").Text == "Side gate" && Ui.Get<TextBox>(form, "chDescCh2Box").Text == "Porch");
+                WaitIdle(form);
             }
         }
 
@@ -173,6 +182,7 @@ namespace PELLEBEX.Tests
                 Ui.Click(form, "clearEventsButton");
                 Ui.WaitFor(() => device.Said("saved"));
                 Assert.DoesNotContain(device.State(), l => l.StartsWith("&0801="));
+                WaitIdle(form);
             }
         }
 
@@ -190,6 +200,7 @@ namespace PELLEBEX.Tests
                 Ui.WaitFor(() => device.Said("saved"));
                 Assert.DoesNotContain(device.State(), l => l.StartsWith("&0D01=1&"));
                 Ui.WaitFor(() => !Has_row(Ui.Get<DataGridView>(form, "schedulersGrid"), "Morning"));
+                WaitIdle(form);
             }
         }
 
@@ -200,7 +211,6 @@ namespace PELLEBEX.Tests
             using (var form = Ui.StartProgram())
             {
                 WaitConnected(form);
-                var b = Ui.Get<Button>(form, "ch3Button"); File.AppendAllText("/tmp/hid-btn.log", string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Text + ":" + (f.GetType().Name == "MessageBoxForm" ? Ui.Get<string>(f, "msgbox_text") : ""))) + " " + b.Visible + " " + b.Enabled + " " + b.CanSelect + " " + b.Parent.Name + " " + b.Parent.Visible + "\n"); // DEBUG
                 Ui.Click(form, "ch3Button");
                 Ui.WaitFor(() => device.Said("channels 4"));
             }
@@ -304,7 +314,6 @@ namespace PELLEBEX.Tests
 
         public void Dispose()
         {
-            lock (output) File.AppendAllLines("/tmp/hid-dbg-" + Process.GetCurrentProcess().Id + ".log", output); // DEBUG
             Unplug();
             if (!process.HasExited) process.Kill();
             process.Dispose();
