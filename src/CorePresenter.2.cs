@@ -83,7 +83,7 @@ namespace PELLEBEX
                     Configuration_received(frame, data);
                     break;
                 case APP_STATE.WAITING_FOR_SCHEDULERS:
-                    Schedules_received(frame, data);
+                    Schedules_received(data);
                     break;
                 case APP_STATE.DOWNLOADING_REMOTES:
                     Remotes_received(frame);
@@ -100,7 +100,7 @@ namespace PELLEBEX
                     if (Add_received_events(data) == 0) Command_confirmed();
                     break;
                 default:
-                    Live_event_received(frame, data);
+                    Live_event_received(data);
                     break;
             }
         }
@@ -150,7 +150,7 @@ namespace PELLEBEX
             var signature = GetDataSignature(data);
             if ((signature & (1 | 2 | 4)) == 0)
             {
-                Live_event_received(frame, data);
+                Live_event_received(data);
                 return;
             }
 
@@ -189,11 +189,11 @@ namespace PELLEBEX
         /// <summary>
         /// Schedules and exceptions end the configuration fetch.
         /// </summary>
-        private void Schedules_received(string frame, List<object> data)
+        private void Schedules_received(List<object> data)
         {
             if ((GetDataSignature(data) & (32 | 64)) == 0)
             {
-                Live_event_received(frame, data);
+                Live_event_received(data);
                 return;
             }
 
@@ -275,58 +275,45 @@ namespace PELLEBEX
         }
 
         /// <summary>
-        /// A live event is an event record (&amp;08..) sent as it happens: 04 its kind, numbered
-        /// as in the report (1 a remote in memory used, 2 a remote not in memory used, 12 input
-        /// state change), 05 the remote's serial, 06 the pressed button or, for the input, its
-        /// state (1 violated), 07 the remote's position, 08 its type code as in a remote record.
-        /// Besides going into the event list it feeds the add-remote wizard, the used-remote report
-        /// and the input state. Returns false when the frame holds no event.
+        /// Display names of the remote types, in the order of ReceiverControllerType.
         /// </summary>
-        private bool Live_event_received(string frame, List<object> data)
+        private static readonly string[] controllerTypeNames =
+            {"Standard", "Hex", "Motion Plus", "Standard 433", "Mix", "Default"};
+
+        /// <summary>
+        /// A live event is an event record (&amp;08..) sent as it happens. Besides going into the
+        /// event list, a remote used (kind 1 in memory, 2 not in memory) feeds the add-remote
+        /// wizard or the used-remote report, and an input status change (12) the input state.
+        /// Returns false when the frame holds no event.
+        /// </summary>
+        private bool Live_event_received(List<object> data)
         {
             if (Add_received_events(data) == 0) return false;
 
-            var kind = Record_value(frame, "0804");
-            var serial = Record_value(frame, "0805");
-            if (kind == "1" || kind == "2")
+            foreach (var ev in data.OfType<ReceiverEvent>())
             {
-                // The remote's class comes from its type code the way a remote record is read.
-                var remote = frameCreator.ParseInboundData("&0735=" + Record_value(frame, "0808"))
-                    .OfType<RemoteController>().FirstOrDefault();
-                var typeName = ControllerTypeHelper.Get_controller_type_name(remote);
-                if (appState == APP_STATE.ADDING_REMOTE_CONTROLLER)
+                if (ev.Type == 1 || ev.Type == 2)
                 {
-                    Added_remote_pressed(serial, typeName, Record_value(frame, "0806"), kind == "1");
+                    var typeName = controllerTypeNames[(int) ev.ControllerType];
+                    if (appState == APP_STATE.ADDING_REMOTE_CONTROLLER)
+                    {
+                        Added_remote_pressed(ev.SerialNumber, typeName, ev.Button.ToString(), ev.Type == 1);
+                    }
+                    else if (reportUsedRemote && ev.Type == 1)
+                    {
+                        var flex = new Flex868 {Controllers = new List<ReceiverController>(receiverControllers.Values)};
+                        view.Report_used_remote(new List<string>
+                            {ev.Position.ToString(), ev.SerialNumber, typeName, Szukaj_opisu_pilota(ev.SerialNumber, ev.ControllerType, flex)});
+                        view.Play_sound();
+                    }
                 }
-                else if (reportUsedRemote && kind == "1")
+                else if (ev.Type == 12)
                 {
-                    var position = Record_value(frame, "0807");
-                    var known = receiverControllers.Values.FirstOrDefault(c => c.Position.ToString() == position);
-                    view.Report_used_remote(new List<string> {position, serial, typeName, known?.Description});
-                    view.Play_sound();
+                    view.SetInputStateIndicator(ev.Button == 1 ? EInChannelState.VIOLATED : EInChannelState.NONE_VIOLATED);
                 }
-            }
-            else if (kind == "12")
-            {
-                view.SetInputStateIndicator(Record_value(frame, "0806") == "1"
-                    ? EInChannelState.VIOLATED
-                    : EInChannelState.NONE_VIOLATED);
             }
 
             return true;
-        }
-
-        /// <summary>
-        /// The value of the first record with the given key, "" when there is none.
-        /// </summary>
-        private static string Record_value(string frame, string key)
-        {
-            var start = frame.IndexOf("&" + key + "=", StringComparison.Ordinal);
-            if (start < 0) return "";
-
-            start += key.Length + 2;
-            var end = frame.IndexOfAny(new[] {'&', '\u0004'}, start);
-            return end < 0 ? frame.Substring(start) : frame.Substring(start, end - start);
         }
 
         /// <summary>
@@ -608,30 +595,10 @@ namespace PELLEBEX
             html.Append("</table>");
         }
 
-        /// <summary>
-        /// Event kinds in the order of the report's check boxes, bit 0 first. An event whose text
-        /// is a number is of that kind, otherwise of the first kind whose name its text holds.
-        /// </summary>
-        private static string[] Report_event_types()
-        {
-            return new[]
-            {
-                Messages.Assigned_remote_was_used, Messages.Unassigned_remote_was_used, Messages.Virtual_remote_was_used,
-                Messages.Remote_edited_or_added, Messages.Remote_removed, Messages.Manual_control_was_used,
-                Messages.Local_menu_was_used, Messages.Wrong_local_menu_PIN, Messages.All_remotes_removed,
-                Messages.Restored_to_factory_settings, Messages.Receiver_restart, Messages.Input_status_change,
-                Messages.Schedule_the_channels_were_controlled, Messages.Schedule_channel_control_blocked,
-                Messages.Schedule_deactivation_from_the_local_interface, Messages.Schedule_making_the_change,
-                Messages.Exceptions_making_a_change, Messages.CLIP_received, Messages.Phone_was_used,
-                Messages.Expired_phone_was_used, Messages.Good, Messages.Low
-            };
-        }
-
         private void Report_events(StringBuilder html, Flex868 flex, int eventsFilter, string eventDescription,
             int eventNumber, DateTime start, DateTime stop)
         {
             var culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
-            var types = Report_event_types();
             var serials = new List<string>();
             if (eventDescription.Length > 0) Szukaj_numeru_po_opisie(eventDescription, ref serials, flex);
 
@@ -642,15 +609,11 @@ namespace PELLEBEX
             {
                 if (ev.Timestamp < start || ev.Timestamp > stop) continue;
 
-                var text = ev.ToString(culture) ?? "";
-                int kind;
-                var type = int.TryParse(text, out kind)
-                    ? kind - 1
-                    : Array.FindIndex(types, t => t.Length > 0 && text.IndexOf(t, StringComparison.OrdinalIgnoreCase) >= 0);
-                if (type >= 0 && (eventsFilter & (1 << type)) == 0) continue;
+                var text = ev.ToString(culture);
+                if (ev.Type > 0 && (eventsFilter & (1 << (ev.Type - 1))) == 0) continue;
                 if (eventDescription.Length > 0 &&
                     text.IndexOf(eventDescription, StringComparison.OrdinalIgnoreCase) < 0 &&
-                    !serials.Any(serial => text.Contains(serial))) continue;
+                    !serials.Contains(ev.SerialNumber)) continue;
 
                 html.Append(Table_row("td", ev.Timestamp.ToShortDateString(), ev.Timestamp.ToLongTimeString(), Html(text)));
             }

@@ -191,6 +191,8 @@ namespace PELLEBEX
                     {
                         view.ShowVirtualControl(true);
                         view.Clear_all_ui_data();
+                        receiverControllers.Clear();
+                        remotesSynchronized = false;
                         view.ShowConnectingIndicator();
                         view.Show_loading_indicator(0, true);
                         view.Show_reconnect_button(false);
@@ -1341,6 +1343,10 @@ namespace PELLEBEX
                     // An empty remote array produces no commands and ends in the "no remotes"
                     // message.
                     commandForFlex = frameCreator.SendController(remotesToAdd);
+                    // A remote (same serial and type) saved at another position leaves its old
+                    // position: that one is removed first, as a deletion does.
+                    var moved = receiverControllers.Values.Where(o => remotesToAdd.Any(rc => rc.SerialNumber == o.SerialNumber && rc.GetType() == o.GetType() && rc.Position != o.Position)).ToArray();
+                    commandForFlex.InsertRange(0, frameCreator.RequestControllerRemove(moved));
                     if (commandForFlex.Count > 0)
                     {
                         // Pings are stopped so they don't mix with the controller update frames.
@@ -1354,6 +1360,12 @@ namespace PELLEBEX
                         }
                         else
                         {
+                            foreach (var rc in moved)
+                            {
+                                view.RemoveControllerRecord(rc.Position);
+                                receiverControllers.Remove(rc.Position);
+                            }
+
                             foreach (var rc in remotesToAdd)
                             {
                                 view.UpdateControllerRecord((RemoteController) (object) rc);
@@ -1779,8 +1791,9 @@ namespace PELLEBEX
         }
 
         /// <summary>
-        /// Clipboard items are renumbered in place to the chosen positions, so the clipboard keeps
-        /// the new numbers. The paste is only done when both counts match.
+        /// Clipboard items are replaced by copies (made through their frames) renumbered to the
+        /// chosen positions, so the clipboard keeps the new numbers and the schedules they were
+        /// copied from keep theirs. The paste is only done when both counts match.
         /// </summary>
         public void Paste_schedules(List<int> positions, bool clearClip)
         {
@@ -1788,6 +1801,7 @@ namespace PELLEBEX
             {
                 for (var i = 0; i < schedulesClipboard.Count; i++)
                 {
+                    schedulesClipboard[i] = (ReceiverSchedule) frameCreator.ParseInboundData(frameCreator.SendSchedule(new[] { schedulesClipboard[i] })[0].Data)[0];
                     schedulesClipboard[i].Number = positions[i];
                 }
 
@@ -2306,6 +2320,7 @@ namespace PELLEBEX
             {
                 for (var i = 0; i < exceptionsClipboard.Count; i++)
                 {
+                    exceptionsClipboard[i] = (ReceiverScheduleException) frameCreator.ParseInboundData(frameCreator.SendScheduleException(new[] { exceptionsClipboard[i] })[0].Data)[0];
                     exceptionsClipboard[i].Number = positions[i];
                 }
 
@@ -2886,8 +2901,9 @@ namespace PELLEBEX
         }
 
         /// <summary>
-        /// Remotes get their target positions. Any with the same serial and concrete type already
-        /// in memory are dropped and reported with message 18. The rest go through
+        /// Copies of the remotes (made through their frames) get their target positions, so the
+        /// remotes they were copied from keep theirs. Any with the same serial and concrete type
+        /// already in memory are dropped and reported with message 18. The rest go through
         /// Update_remote_controllers.
         /// </summary>
         public void Paste_remotes(List<int> positions, bool clearClip)
@@ -2896,6 +2912,7 @@ namespace PELLEBEX
             {
                 for (var i = 0; i < remotesClipboard.Count; i++)
                 {
+                    remotesClipboard[i] = (ReceiverController) frameCreator.ParseInboundData(frameCreator.SendController(new[] { remotesClipboard[i] })[0].Data)[0];
                     remotesClipboard[i].Position = positions[i];
                 }
 

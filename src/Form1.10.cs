@@ -67,6 +67,7 @@ namespace PELLEBEX
             Set_app_language(Read_app_language());
             Set_theme_box(theme);
             Set_panels_locations();
+            showUsedRemoteCheck.Checked = Properties.Main.Default.ShowUsedRemote;
             ShowMenu(false);
             waitWindow = new WaitWindow(new WaitWindow.CancelCallback(Cancel_synchronization), Thread.CurrentThread.CurrentUICulture);
             updateWindow = new UpdateProgressWindow(CancelUpdateInformer);

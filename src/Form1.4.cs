@@ -369,7 +369,7 @@ namespace PELLEBEX
         /// </summary>
         public void SetInputStateIndicator (Help.EInChannelState state)
         {
-            if (inViolatedBox.InvokeRequired || inNoneViolatedBox.InvokeRequired)
+            if (InvokeRequired)
             {
                 System.Action<Help.EInChannelState> setInputStateCallback = SetInputStateIndicator;
                 this.Invoke(new System.Action(() => setInputStateCallback(state)));

@@ -763,7 +763,7 @@ namespace PELLEBEX
 
         public void Report_used_remote(List<string> remoteData)
         {
-            if (infoPanel.InvokeRequired || infoMessageLabel.InvokeRequired)
+            if (InvokeRequired)
             {
                 LoadStringDataFromList tcb = new LoadStringDataFromList(Report_used_remote);
                 this.Invoke(tcb, new object[] { remoteData });

@@ -260,16 +260,12 @@ class StandIn
         }
     }
 
-    // Each removal is answered "&86=position"; removing all ends with "&85=0" echoed.
+    // A removal is answered "&86=position"; removing all (0) is answered once, "&85=0" echoed.
     static void RemoveRemotes(int position)
     {
         var keys = position == 0 ? groups.Keys.Where(k => k.StartsWith("07:")).ToList() : new List<string> { "07:" + position };
-        foreach (string k in keys)
-        {
-            groups.Remove(k);
-            SendText("&86=" + k.Substring(3), true);
-        }
-        if (position == 0) SendText("&85=0", true);
+        foreach (string k in keys) groups.Remove(k);
+        SendText(position == 0 ? "&85=0" : "&86=" + position, true);
     }
 
     // A request is answered from the state: settings with input and channels in one frame, one
@@ -315,18 +311,18 @@ class StandIn
                 string type = p.Length > 2 ? p[2] : remote != null ? Field(remote, "0735") : "1";
                 Event(remote != null ? "1" : "2", p[0], p[1], remote != null ? remote.Substring(3) : "0", type);
                 break;
-            case "input": Event("12", "0", arg, "0", "0"); break;
+            case "input": Event("12", "", arg, "0", "0"); break;
         }
     }
 
-    // Live event (read by CorePresenter): 01 number, 02 date ddMMyyyy, 03 time HHmmss, 04 kind
-    // (1 remote in memory used, 2 unknown remote pressed, 12 input state), 05 serial, 06 button
-    // or input state, 07 position, 08 remote type code.
+    // Live event (Flex868Translator): 01 number, 02 date ddMMyyyy, 03 time HHmmss, 04 kind
+    // (1 remote in memory used, 2 unknown remote used, 12 input status change), 05 serial,
+    // 06 button or input state, 09 position, 10 remote type code.
     static void Event(string kind, string serial, string button, string position, string type)
     {
         DateTime now = DateTime.Now;
         string e = "&0801=" + nextEvent++ + "&0802=" + now.ToString("ddMMyyyy") + "&0803=" + now.ToString("HHmmss")
-            + "&0804=" + kind + "&0805=" + serial + "&0806=" + button + "&0807=" + position + "&0808=" + type;
+            + "&0804=" + kind + "&0805=" + serial + "&0806=" + button + "&0809=" + position + "&0810=" + type;
         events.Add(e);
         SendText(e, true);
     }

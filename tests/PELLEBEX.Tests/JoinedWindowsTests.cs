@@ -231,6 +231,28 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
+        public void A_remote_moved_in_the_editor_leaves_its_old_position_in_the_file()
+        {
+            OnNewFile();
+            AddRemote(5, "1234567");
+            Ui.OpenPage(form, "remotePanel");
+            Select("remotesGrid", "remotesGrid_CellContentClick", 0);
+            Ui.OnWindow<RemoteEditor>(w =>
+            {
+                Ui.Call(w, "remotesGrid_CellClick", Ui.Get<DataGridView>(w, "remotesGrid"), new DataGridViewCellEventArgs(1, 0));
+                var picker = Application.OpenForms.OfType<PositionNumberSelectorWindow>().Single();
+                Ui.Get<Button[]>(picker, "numbers").First(b => b.Text == "7").PerformClick();
+                Ui.Click(w, "saveRemoteButton");
+            });
+            Ui.Click(form, "remoteEditButton");
+            Assert.Equal(new[] { "7" }, Column("remotesGrid", 1));
+            using (var again = Reopened())
+            {
+                Assert.Equal(new[] { "7" }, Ui.Get<DataGridView>(again, "remotesGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
+            }
+        }
+
+        [Fact]
         public void A_remote_pressed_three_times_while_adding_is_listed_and_written_to_the_receiver()
         {
             using (var device = OnDevice())

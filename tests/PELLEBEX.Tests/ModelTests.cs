@@ -188,7 +188,7 @@ namespace PELLEBEX.Tests
         {
             var frame = "mac=0011223344AA&sn=5566&0101=Flex&0102=0000&0103=0205&0104=2&0105=@&0106=ffff\u0004" +
                         "&0201=A&0202=1&0203=1&0204=In&0205=On&0206=Off\u0004&0301=C1&0302=1&0303=10&0304=@\u0004" +
-                        "&0801=7&0802=05032024&0803=141516&0804=Remote 00A1B2 button 1\u0004&82=A";
+                        "&0801=7&0802=05032024&0803=141516&0804=1&0805=00A1B2&0806=2&0809=4&0810=3\u0004&82=A";
             var parsed = translator.ParseInboundData(frame);
             Assert.Equal(new[] { typeof(Flex868), typeof(Flex868ManualController), typeof(ReceiverChannel), typeof(ReceiverEvent) },
                 parsed.Select(o => o.GetType()));
@@ -198,7 +198,9 @@ namespace PELLEBEX.Tests
             var ev = (ReceiverEvent)parsed[3];
             Assert.Equal(7, ev.InnerId);
             Assert.Equal(new DateTime(2024, 3, 5, 14, 15, 16), ev.Timestamp);
-            Assert.Equal("Remote 00A1B2 button 1", ev.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("1|00A1B2|2|4|HEX", $"{ev.Type}|{ev.SerialNumber}|{ev.Button}|{ev.Position}|{ev.ControllerType}");
+            // The grid's text: the kind in the given language and the remote.
+            Assert.Equal("Assigned remote was used: 00A1B2", ev.ToString(System.Globalization.CultureInfo.InvariantCulture));
             Assert.Empty(translator.ParseInboundData("mac=0011223344AA&sn=5566"));
         }
 
@@ -253,7 +255,7 @@ namespace PELLEBEX.Tests
                 receiver.Controllers.Add(remote);
                 receiver.Schedules.Add(new ReceiverSchedule { Number = 1, Description = "S" });
                 receiver.ScheduleExceptions.Add(new ReceiverScheduleException { Number = 1, Description = "E" });
-                receiver.Events.Add(new ReceiverEvent { InnerId = 3, Timestamp = new DateTime(2024, 1, 2, 3, 4, 5), Text = "T" });
+                receiver.Events.Add(new ReceiverEvent { InnerId = 3, Timestamp = new DateTime(2024, 1, 2, 3, 4, 5), Type = 2, SerialNumber = "00A1B2", Button = 3, Position = 9, ControllerType = ReceiverControllerType.STANDARD_433 });
 
                 // The presenter adds its channels again before every backup; the file keeps each once.
                 receiver.Channels.Add(receiver.Channels.First());
@@ -277,7 +279,8 @@ namespace PELLEBEX.Tests
                 Assert.Equal(ReceiverText(receiver), ReceiverText((Flex868)restored[0]));
                 Assert.Equal(206, ((Flex868)restored[0]).FirmwareVersion);
                 Assert.Equal(ControllerText(remote), ControllerText((Hex)restored[3]));
-                Assert.Equal(new DateTime(2024, 1, 2, 3, 4, 5), ((ReceiverEvent)restored[6]).Timestamp);
+                var ev = (ReceiverEvent)restored[6];
+                Assert.Equal("2024-01-02 03:04:05|2|00A1B2|3|9|STANDARD_433", $"{ev.Timestamp:yyyy-MM-dd HH:mm:ss}|{ev.Type}|{ev.SerialNumber}|{ev.Button}|{ev.Position}|{ev.ControllerType}");
             }
             finally
             {

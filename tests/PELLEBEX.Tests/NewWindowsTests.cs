@@ -376,7 +376,7 @@ namespace PELLEBEX.Tests
 
         private static ReceiverEvent Event(long id, DateTime time, string text)
         {
-            return new ReceiverEvent { InnerId = id, Timestamp = time, Text = text };
+            return new ReceiverEvent { InnerId = id, Timestamp = time, SerialNumber = text };
         }
     }
 }

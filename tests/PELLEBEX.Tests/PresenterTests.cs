@@ -263,7 +263,7 @@ namespace PELLEBEX.Tests
             Connect();
             Presenter.ViewGet_events_from_flex();
             Assert.Equal(new[] { "&82=H" }, Sent());
-            Receive(Header + "&0801=1&0802=01122025&0803=081500&0804=1&0805=1234567&0806=1&0807=1");
+            Receive(Header + "&0801=1&0802=01122025&0803=081500&0804=1&0805=1234567&0806=1&0809=1");
             Receive(Header + "&0801=2&0802=02122025&0803=173000&0804=12&0806=1");
             Assert.Equal(2, Control<DataGridView>("eventsGrid").RowCount);
             Assert.Contains("(2)", (string)Control<DataGridView>("menuGrid").Rows[5].Cells[0].Value);
@@ -280,7 +280,7 @@ namespace PELLEBEX.Tests
             Receive(John);
             Receive(Header + "&82=D");
             Presenter.ViewReport_used_remote(true);
-            Receive(Header + "&0801=7&0802=01122025&0803=081500&0804=1&0805=1234567&0806=2&0807=1&0808=1");
+            Receive(Header + "&0801=7&0802=01122025&0803=081500&0804=1&0805=1234567&0806=2&0809=1&0810=1");
             Assert.Contains("1234567", Control<Label>("infoMessageLabel").Text);
             Assert.Contains("John", Control<Label>("infoMessageLabel").Text);
             Receive(Header + "&0801=8&0802=01122025&0803=081600&0804=12&0806=1");
@@ -292,11 +292,11 @@ namespace PELLEBEX.Tests
             string listed = null, refused = null;
             When_open(f => f is AddRemoteControllerWindow, w =>
             {
-                var press = "&0802=01122025&0803=081700&0804=2&0805=5550001&0806=1&0807=0&0808=3";
+                var press = "&0802=01122025&0803=081700&0804=2&0805=5550001&0806=1&0809=0&0810=3";
                 for (var i = 0; i < 3; i++) Presenter.Test_incomming_data(Header + "&0801=" + (10 + i) + press);
                 var rows = Ui.Get<DataGridView>(w, "remotesGrid").Rows.Cast<DataGridViewRow>();
                 listed = string.Join(" ", rows.Select(r => r.Cells[0].Value + "@" + r.Cells[1].Value));
-                Presenter.Test_incomming_data(Header + "&0801=13&0802=01122025&0803=081800&0804=2&0805=5550002&0806=1&0807=0&0808=1");
+                Presenter.Test_incomming_data(Header + "&0801=13&0802=01122025&0803=081800&0804=2&0805=5550002&0806=1&0809=0&0810=1");
                 refused = Ui.Get<TextBox>(w, "warn_tb").Text;
                 w.Close();
             });
@@ -328,7 +328,7 @@ namespace PELLEBEX.Tests
             Receive(Anna);
             Receive(Header + "&82=D");
             Presenter.ViewGet_events_from_flex();
-            Receive(Header + "&0801=1&0802=01122025&0803=081500&0804=1&0805=1234567&0806=1&0807=1");
+            Receive(Header + "&0801=1&0802=01122025&0803=081500&0804=1&0805=1234567&0806=1&0809=1");
             Receive(Header + "&0801=2&0802=02122025&0803=173000&0804=12&0806=1");
             Receive(Header + "&0801=3&0802=03122025&0803=090000&0804=12&0806=0");
             Receive(Header + "&84=1");

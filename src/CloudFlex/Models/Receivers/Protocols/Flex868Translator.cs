@@ -25,7 +25,10 @@ namespace DTM.CloudFlex.Models.Receivers.Protocols
     ///   07 remote: 01 position, 02 serial, 03-18 button numbers ("0" unused), 19-34 channel char
     ///      per button, 35 type (1 Standard, 2 MotionPlus, 3 Hex, 4 Mix, 5 Default, 6 Standard433),
     ///      36 lock char (bit0 administration, bit1 remote add), 37 description;
-    ///   08 event: 01 number, 02 date ddMMyyyy, 03 time HHmmss, 04 text;
+    ///   08 event: 01 number, 02 date ddMMyyyy, 03 time HHmmss, 04 kind (numbered as the report's
+    ///      event boxes: 1 assigned remote used, 2 unassigned remote used ... 12 input status
+    ///      change ...), 05 remote serial, 06 button or the new input state (1 violated),
+    ///      07 channels, 08 flags, 09 position, 10 remote type (as field 35 of a remote);
     ///   0D schedule: 01 number, 02 description, 03 active "1"/"0", 04 time HHMM, 05 days
     ///      (Monday bit0 .. Sunday bit6, decimal), 06 action (0 Disable, 1 Enable, 2 Unlock,
     ///      3 Lock), 07 channel, 08 exception numbers separated by ","; a record with the number
@@ -34,7 +37,7 @@ namespace DTM.CloudFlex.Models.Receivers.Protocols
     ///      year "1"/"0"; a record with the number alone clears the slot.
     /// Requests: 82 fetch (0x40 | settings bit0, channels bit1, remotes bit2, events bit3,
     /// schedules bit5; "@" stops a transfer), 83 channel activation (channel char), 84 events
-    /// clear, 85 remote removal (position, 0 = all; answered "&amp;86=position"), 87 authority,
+    /// clear, 85 remote removal (position, answered "&amp;86=position"; 0 = all, answered "&amp;85=0"), 87 authority,
     /// 88 bootloader start.
     /// </summary>
     public class Flex868Translator
@@ -42,6 +45,11 @@ namespace DTM.CloudFlex.Models.Receivers.Protocols
         private const char GroupEnd = '\u0004';
         private static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         private static readonly string[] TypeCodes = { "", "Standard", "MotionPlus", "Hex", "Mix", "Default", "Standard433" };
+        private static readonly ReceiverControllerType[] ControllerTypes =
+        {
+            ReceiverControllerType.DEFAULT, ReceiverControllerType.STANDARD, ReceiverControllerType.MOTION_PLUS, ReceiverControllerType.HEX,
+            ReceiverControllerType.MIX, ReceiverControllerType.DEFAULT, ReceiverControllerType.STANDARD_433
+        };
 
         public List<ReceiverCommand> FetchConfiguration()
         {
@@ -306,7 +314,11 @@ namespace DTM.CloudFlex.Models.Receivers.Protocols
             return "&0801=" + ev.InnerId.ToString(Inv) +
                    "&0802=" + ev.Timestamp.ToString("ddMMyyyy", Inv) +
                    "&0803=" + ev.Timestamp.ToString("HHmmss", Inv) +
-                   "&0804=" + ev.Text;
+                   "&0804=" + ev.Type.ToString(Inv) +
+                   "&0805=" + ev.SerialNumber +
+                   "&0806=" + ev.Button.ToString(Inv) +
+                   "&0809=" + ev.Position.ToString(Inv) +
+                   "&0810=" + Array.IndexOf(ControllerTypes, ev.ControllerType, 1);
         }
 
         /// <summary>A free slot (null description) is sent as its number alone, which clears it.</summary>
@@ -489,7 +501,17 @@ namespace DTM.CloudFlex.Models.Receivers.Protocols
             DateTime.TryParseExact(Get(f, 2) + Get(f, 3), "ddMMyyyyHHmmss", Inv, DateTimeStyles.None, out time);
             long id;
             long.TryParse(Get(f, 1), NumberStyles.Integer, Inv, out id);
-            return new ReceiverEvent { InnerId = id, Timestamp = time, Text = Get(f, 4) };
+            int code = Int(f, 10);
+            return new ReceiverEvent
+            {
+                InnerId = id,
+                Timestamp = time,
+                Type = Int(f, 4),
+                SerialNumber = Get(f, 5),
+                Button = Int(f, 6),
+                Position = Int(f, 9),
+                ControllerType = code > 0 && code < ControllerTypes.Length ? ControllerTypes[code] : ReceiverControllerType.DEFAULT
+            };
         }
 
         private static ReceiverSchedule DecodeSchedule(Dictionary<int, string> f)
