@@ -114,10 +114,7 @@ namespace PELLEBEX
             if (appState == APP_STATE.FLEX_ATTACHED)
             {
                 appState = APP_STATE.WAITING_FOR_MAIN_SETTINGS;
-                websocCreator.Send_data(WEBSOC_FLAG.DELAYED_SEND_WEBSOC_DATA, frameCreator.FetchConfiguration()[0].Data,
-                    this);
-                lastSendedCommand = new ReceiverCommand(frameCreator.FetchConfiguration()[0].Data);
-                StartTimeoutTimer(1000);
+                Send_request(frameCreator.FetchConfiguration()[0].Data);
             }
         }
 

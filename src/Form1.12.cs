@@ -37,7 +37,7 @@ namespace PELLEBEX
         /// </summary>
         private void Sprawdzanie_zakonczone(IAsyncResult R)
         {
-            if (availableFirmwareBox.InvokeRequired)
+            if (InvokeRequired)
             {
                 LoadSearchResult cb = new LoadSearchResult(Sprawdzanie_zakonczone);
                 this.Invoke(cb, new object[] { R });
