@@ -1031,12 +1031,12 @@ namespace PELLEBEX
             {
                 if (opis_tb.Visible == true && edytowany_pilot >= 0)
                 {
-                    // Strips a single trailing line break the Enter key may have left before the
-                    // text is stored.
+                    // Strips a single trailing line break ("\r\n" or "\n") the Enter key may have
+                    // left before the text is stored.
                     string koniec = opis_tb.Text.Length >= 2 ? opis_tb.Text.Substring(opis_tb.Text.Length - 2) : opis_tb.Text;
 
-                    if (koniec == "\r\n")
-                        opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - 2);
+                    if (koniec.EndsWith("\n"))
+                        opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - (koniec == "\r\n" ? 2 : 1));
 
                     remotesGrid.Rows[edytowany_pilot].Cells[2].Value = opis_tb.Text;
                     opis_tb.Visible = false;
@@ -1232,8 +1232,7 @@ namespace PELLEBEX
 
             for (int i = 0; i < remotesGrid.RowCount; i++)
             {
-                // Class is chosen by the exact type string. Unlisted strings leave newRem as the
-                // object from the previous row or the first Standard.
+                // Class is chosen by the exact type string.
                 if (remoteType == "Standard")
                     newRem = new Standard();
                 if (remoteType == "Hex")
@@ -1242,6 +1241,10 @@ namespace PELLEBEX
                     newRem = new MotionPlus();
                 if (remoteType == "Standard (DTM433)")
                     newRem = new Standard433();
+                if (remoteType == "Mix")
+                    newRem = new Mix();
+                if (remoteType == "Default")
+                    newRem = new Default();
 
                 newRem.Position = Convert.ToInt16(remotesGrid.Rows[i].Cells[1].Value.ToString());
                 newRem.SerialNumber = remotesGrid.Rows[i].Cells[0].Value.ToString();
@@ -2031,8 +2034,8 @@ namespace PELLEBEX
             {
                 string koniec = opis_tb.Text.Length >= 2 ? opis_tb.Text.Substring(opis_tb.Text.Length - 2) : opis_tb.Text;
 
-                if (koniec == "\r\n")
-                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - 2);
+                if (koniec.EndsWith("\n"))
+                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - (koniec == "\r\n" ? 2 : 1));
 
                 remotesGrid.Rows[edytowany_pilot].Cells[2].Value = opis_tb.Text;
                 opis_tb.Visible = false;
@@ -2147,8 +2150,8 @@ namespace PELLEBEX
             {
                 string koniec = opis_tb.Text.Length >= 2 ? opis_tb.Text.Substring(opis_tb.Text.Length - 2) : opis_tb.Text;
 
-                if (koniec == "\r\n")
-                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - 2);
+                if (koniec.EndsWith("\n"))
+                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - (koniec == "\r\n" ? 2 : 1));
 
                 remotesGrid.Rows[edytowany_pilot].Cells[2].Value = opis_tb.Text;
                 opis_tb.Visible = false;
@@ -2224,8 +2227,8 @@ namespace PELLEBEX
             {
                 string koniec = opis_tb.Text.Length >= 2 ? opis_tb.Text.Substring(opis_tb.Text.Length - 2) : opis_tb.Text;
 
-                if (koniec == "\r\n")
-                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - 2);
+                if (koniec.EndsWith("\n"))
+                    opis_tb.Text = opis_tb.Text.Substring(0, opis_tb.Text.Length - (koniec == "\r\n" ? 2 : 1));
 
                 remotesGrid.Rows[edytowany_pilot].Cells[2].Value = opis_tb.Text;
                 opis_tb.Visible = false;

@@ -647,12 +647,7 @@ namespace PELLEBEX
                 {
                     case APP_STATE.BOOTLOADER_MODE:
                     case APP_STATE.BOOT_START_UPDATE:
-                        StopTimeoutTimer();
-                        view.Set_bootloader_mode_status(true);
-                        fileAddress = 0;
-                        repeatCounter = 0;
-                        appState = APP_STATE.BOOT_ERASE;
-                        Send_boot_command("erase");
+                        Start_boot_transfer();
                         break;
                     case APP_STATE.BOOT_ERASE:
                         Write_next_firmware_page();
@@ -694,6 +689,19 @@ namespace PELLEBEX
                 view.Show_in_log_box($"Błąd aktualizacji: {e.Message}");
                 Stop_firmware_update(false);
             }
+        }
+
+        /// <summary>
+        /// The transfer's first step: the receiver erases its flash.
+        /// </summary>
+        private void Start_boot_transfer()
+        {
+            StopTimeoutTimer();
+            view.Set_bootloader_mode_status(true);
+            fileAddress = 0;
+            repeatCounter = 0;
+            appState = APP_STATE.BOOT_ERASE;
+            Send_boot_command("erase");
         }
 
         /// <summary>

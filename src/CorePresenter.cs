@@ -218,6 +218,7 @@ namespace PELLEBEX
                     {
                         view.ShowMenu(false);
                         view.Show_loading_indicator(0, false);
+                        view.ShowDeviceInfo("", "", EConnectionSource.NONE);
 
                         hid.Set_communication_flag(PELLEBEX_FLAG.MAINTAIN_COMMUNICATION, false);
                         hid.Set_communication_flag(PELLEBEX_FLAG.PING_STATUS, false);
@@ -1563,13 +1564,13 @@ namespace PELLEBEX
         #endregion
 
         /// <summary>
-        /// A schedule record with a null Description counts as free. The first such number is
-        /// offered. When no record is free, number "1" is used.
+        /// A number from 1 to 30 without a record, or whose record has a null Description, counts
+        /// as free. The first such number is offered. When none is free, message 10 is shown.
         /// </summary>
         public void ViewCreate_new_scheduler()
         {
             var schChannels = new string[4];
-            var schNumber = "1";
+            var schNumber = "";
             for (var i = 0; i < 4; i++)
             {
                 if (receiverChannels.ContainsKey(i + 1))
@@ -1578,13 +1579,11 @@ namespace PELLEBEX
                 }
             }
 
-            // Dictionary enumeration order decides which free record is picked.
-            foreach (var s in receiverSchedules.Values)
+            for (var i = 1; i <= 30 && schNumber.Length == 0; i++)
             {
-                if (s.Description == null)
+                if (!receiverSchedules.ContainsKey(i) || receiverSchedules[i].Description == null)
                 {
-                    schNumber = s.Number.ToString();
-                    break;
+                    schNumber = i.ToString();
                 }
             }
 
@@ -3487,9 +3486,10 @@ namespace PELLEBEX
                 hid.Set_communication_flag(PELLEBEX_FLAG.PING_STATUS, false);
                 hid.Set_communication_flag(PELLEBEX_FLAG.SWITCH_PELLEBEX_TO_BOOT_MODE, true);
 
-                // Only asks the receiver to enter bootloader mode when it is not already in it.
-                // The flag is set before the request goes out, so HidProvide_flex_data switches to
-                // HTTP parsing at once.
+                // A receiver not in bootloader mode is asked to enter it, and its first message
+                // there starts the transfer; one already in it, as after a cancelled update, starts
+                // at once. The flag is set before the request goes out, so HidProvide_flex_data
+                // switches to HTTP parsing at once.
                 if (!flexInBootMode)
                 {
                     flexInBootMode = true;
@@ -3500,6 +3500,10 @@ namespace PELLEBEX
                     // Bootloader entry gets a 3-second timeout, longer than the 1 s used for
                     // ordinary commands.
                     StartTimeoutTimer(3000);
+                }
+                else
+                {
+                    Start_boot_transfer();
                 }
             }
         }
@@ -3517,6 +3521,7 @@ namespace PELLEBEX
                     view.Show_loading_indicator(0, true);
                     view.Clear_all_events();
                     numOfEvents = 0;
+                    view.UpdateEventsQty(numOfEvents);
                     receiverEvents.Clear();
                     appState = APP_STATE.DOWNLOADING_EVENTS;
                     websocCreator.Send_data(WEBSOC_FLAG.DELAYED_SEND_WEBSOC_DATA,
@@ -3541,6 +3546,7 @@ namespace PELLEBEX
                     view.Show_loading_indicator(0, true);
                     view.Clear_all_events();
                     numOfEvents = 0;
+                    view.UpdateEventsQty(numOfEvents);
                     receiverEvents.Clear();
                     appState = APP_STATE.DOWNLOADING_EVENTS;
                     websocCreator.Send_data(WEBSOC_FLAG.DELAYED_SEND_WEBSOC_DATA,

@@ -935,6 +935,7 @@ namespace PELLEBEX
             this.gCodeCheck.TabIndex = 71;
             this.gCodeCheck.Text = "Kod uwierzytelniający Galactic";
             this.gCodeCheck.UseVisualStyleBackColor = true;
+            this.gCodeCheck.CheckedChanged += new System.EventHandler(this.gCodeCheck_CheckedChanged);
             // 
             // eventsLockCheck
             // 

@@ -74,6 +74,7 @@ namespace PELLEBEX
             openButton.ForeColor = fontLightColor;
 
             // Main properties
+            propertiesPanel.BackColor = mainDarkColor;
             themeLabel.ForeColor = fontLightColor;
             languageLabel.ForeColor = fontLightColor;
 

@@ -64,7 +64,7 @@ namespace PELLEBEX
             aboutButton.Text = Messages.About_app;
             newButton.Text = Messages.New;
             openButton.Text = Messages.Open;
-            bootModeInfoLabel.Text = Messages.Flex_is_in_bootloader_mode;
+            bootmodeLabel.Text = Messages.Flex_is_in_bootloader_mode;
             themeLabel.Text = Messages.Theme;
             languageLabel.Text = Messages.Language;
             reconnectButton.Text = Messages.Reconnect;

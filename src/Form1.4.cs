@@ -640,13 +640,13 @@ namespace PELLEBEX
                             }
                             if (item.Channel != null)
                             {
-                                // Channel numbers start at 1, so 1 is subtracted. A null channel
-                                // uses index 0, the same as channel 1.
-                                schedulersGrid.Rows[gridRowNumber].Cells[8].Value = this.corePresenter.ViewGet_channel_description(item.Channel.Number - 1);
+                                // Channel descriptions are keyed by channel number, from 1. A null
+                                // channel shows channel 1.
+                                schedulersGrid.Rows[gridRowNumber].Cells[8].Value = this.corePresenter.ViewGet_channel_description(item.Channel.Number);
                             }
                             else
                             {
-                                schedulersGrid.Rows[gridRowNumber].Cells[8].Value = this.corePresenter.ViewGet_channel_description(0);
+                                schedulersGrid.Rows[gridRowNumber].Cells[8].Value = this.corePresenter.ViewGet_channel_description(1);
                             }
                         }
                     }
@@ -769,6 +769,8 @@ namespace PELLEBEX
                 }
                 else
                 {
+                    // Hidden first: Mono ignores Close on a form that a modal dialog disables.
+                    waitWindow.Hide();
                     waitWindow.Close();
                     // A fresh window is prepared right after closing so the next Show call has a
                     // usable instance. indicatorId is not read.

@@ -404,9 +404,9 @@ namespace PELLEBEX
 
 		private void editScheduleButton_Click(object sender, EventArgs e)
 		{
-			// The schedule ident is the row index plus one, not the value in column 1. Edit is
-			// enabled only when exactly one schedule is checked.
-			int scheduleIdent = checked(schedulesSelectedRows[0] + 1);
+			// The schedule ident is the value in column 1. Edit is enabled only when exactly one
+			// schedule is checked.
+			int scheduleIdent = Convert.ToInt32(schedulersGrid.Rows[schedulesSelectedRows[0]].Cells[1].Value.ToString());
 			corePresenter.ViewEdit_schedule(scheduleIdent);
 		}
 
@@ -446,6 +446,7 @@ namespace PELLEBEX
 					list.Add(Convert.ToInt32(schedulersGrid.Rows[schedulesSelectedRows[i]].Cells[1].Value.ToString()));
 				}
 				corePresenter.ViewCut_schedules(list);
+				pasteScheduleButton.Enabled = true;
 			}
 		}
 
@@ -730,8 +731,8 @@ namespace PELLEBEX
 
 		private void nextRemotePageButton_Click(object sender, EventArgs e)
 		{
-			// Stored row indices belong to the previous page, so the selection is dropped unless
-			// all memory controls are selected.
+			// ReloadControllersPage rebuilds the selected rows for the new page; the buttons are
+			// disabled unless all memory controls are selected.
 			currentRemotePage++;
 			ReloadControllersPage();
 			UpdateControllerNavigator(corePresenter.GetControllersCount());
@@ -1004,6 +1005,7 @@ namespace PELLEBEX
 					list.Add(Convert.ToInt32(exceptionsGrid.Rows[exceptionsSelectedRows[i]].Cells[1].Value.ToString()));
 				}
 				corePresenter.ViewCut_exception(list);
+				pasteExceptionButton.Enabled = true;
 			}
 		}
 

@@ -161,6 +161,10 @@ namespace PELLEBEX
 				((TextBox)sender).Text = "FFFF";
 			}
 		}
+		private void gCodeCheck_CheckedChanged(object sender, EventArgs e)
+		{
+			gCodeBox.Visible = gCodeCheck.Checked;
+		}
 		/// <summary>
 		/// Copies the master checkbox state to all twenty event checkboxes.
 		/// </summary>
@@ -378,7 +382,7 @@ namespace PELLEBEX
 		/// <summary>
 		/// Rows start at currentRemotePage * RemotesPerPage, e.g. page 2 at 20 per page starts at
 		/// 40. New rows take allMemoryControlsSelected, so an all-memory selection carries over to
-		/// every page.
+		/// every page, and the selected rows are those of the new page.
 		/// </summary>
 		private void ReloadControllersPage()
 		{
@@ -392,6 +396,7 @@ namespace PELLEBEX
 			List<RemoteController> pageList = corePresenter.GetControllers(firstPosition, Properties.Main.Default.RemotesPerPage);
 			int index = -1;
 			remotesGrid.Rows.Clear();
+			remotesSelectedRows.Clear();
 			foreach (RemoteController rc in pageList)
 			{
 				index = remotesGrid.Rows.Add();
@@ -409,6 +414,7 @@ namespace PELLEBEX
 				}
 				else
 				{
+					remotesSelectedRows.Add(index);
 					remotesGrid.Rows[index].DefaultCellStyle.BackColor = mainLightColor;
 					remotesGrid.Rows[index].DefaultCellStyle.ForeColor = mainAccentColor;
 					remotesGrid.Rows[index].DefaultCellStyle.SelectionBackColor = mainLightColor;
@@ -870,7 +876,15 @@ namespace PELLEBEX
 
 		private void bootModeInfoLabel_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("https://vendor.example/produkty/flex-odbiornik-radiowy/");
+			string address = "https://vendor.example/produkty/flex-odbiornik-radiowy/";
+			try
+			{
+				System.Diagnostics.Process.Start(address);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				System.Diagnostics.Process.Start("xdg-open", address);
+			}
 		}
 
 		private void testBT_Click(object sender, EventArgs e)

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PELLEBEX;
@@ -748,15 +749,17 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
             for (int j = 0; j < buttonsCnt; j++)
             {
                 ReceiverControllerButton receiverControllerButton = new ReceiverControllerButton();
-                // The saved button number is the row position plus one. The number shown in the
-                // row's first cell is not read here.
-                receiverControllerButton.Number = j + 1;
+                // The saved button number is the one shown in the row's first cell. An empty cell
+                // saves 0, an unused button.
+                int.TryParse(buttonsGrid.Rows[j].Cells[0].Value?.ToString(), out int buttonNumber);
+                receiverControllerButton.Number = buttonNumber;
                 ReceiverChannel item = new ReceiverChannel();
-                // In a tri-state cell only Checked adds the channel. A cell left Indeterminate
-                // saves no channel for that button on any remote.
+                // In a tri-state cell Checked adds the channel, and a cell left Indeterminate keeps
+                // each remote's own setting for that button.
                 if (((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[1]).ThreeState)
                 {
-                    if ((CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[1]).Value == CheckState.Checked)
+                    CheckState state = (CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[1]).Value;
+                    if (state == CheckState.Checked || (state == CheckState.Indeterminate && Had_channel(i, j, 1)))
                     {
                         item = new ReceiverChannel
                         {
@@ -775,7 +778,8 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
                 }
                 if (((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[2]).ThreeState)
                 {
-                    if ((CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[2]).Value == CheckState.Checked)
+                    CheckState state = (CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[2]).Value;
+                    if (state == CheckState.Checked || (state == CheckState.Indeterminate && Had_channel(i, j, 2)))
                     {
                         item = new ReceiverChannel
                         {
@@ -794,7 +798,8 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
                 }
                 if (((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[3]).ThreeState)
                 {
-                    if ((CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[3]).Value == CheckState.Checked)
+                    CheckState state = (CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[3]).Value;
+                    if (state == CheckState.Checked || (state == CheckState.Indeterminate && Had_channel(i, j, 3)))
                     {
                         item = new ReceiverChannel
                         {
@@ -813,7 +818,8 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
                 }
                 if (((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[4]).ThreeState)
                 {
-                    if ((CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[4]).Value == CheckState.Checked)
+                    CheckState state = (CheckState)((DataGridViewCheckBoxCell)(object)buttonsGrid.Rows[j].Cells[4]).Value;
+                    if (state == CheckState.Checked || (state == CheckState.Indeterminate && Had_channel(i, j, 4)))
                     {
                         item = new ReceiverChannel
                         {
@@ -836,6 +842,14 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
         // Save passes 1 with the rebuilt controllers. Close passes 0 with null.
         presenter.Update_remote_controllers(1, array);
         Close();
+    }
+
+    /// <summary>
+    /// Whether remote i drove channel ch from the button shown in row j when the editor opened.
+    /// </summary>
+    private bool Had_channel(int i, int j, int ch)
+    {
+        return j < multiRemoteConfig.Count && localCopyOfRemotes[i].Buttons.Any(b => b.Number == multiRemoteConfig[j].button && b.Channels.Any(c => c.Number == ch));
     }
 
     private void closeEditorButton_Click(object sender, EventArgs e)
@@ -886,22 +900,28 @@ public class RemoteEditor : Form, IRemotesEditor, INumberSelectorCallback
             for (int j = 0; j < buttonsCnt; j++)
             {
                 ReceiverControllerButton receiverControllerButton = new ReceiverControllerButton();
-                receiverControllerButton.Number = j + 1;
+                int.TryParse(buttonsGrid.Rows[j].Cells[0].Value?.ToString(), out int buttonNumber);
+                receiverControllerButton.Number = buttonNumber;
                 // Equals accepts either cell value type, bool or CheckState, so this path needs no
-                // check of the cell's ThreeState.
-                if (Equals(buttonsGrid.Rows[j].Cells[1].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[1].Value, true))
+                // check of the cell's ThreeState. An Indeterminate cell keeps each remote's own
+                // setting.
+                if (Equals(buttonsGrid.Rows[j].Cells[1].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[1].Value, true)
+                    || (Equals(buttonsGrid.Rows[j].Cells[1].Value, CheckState.Indeterminate) && Had_channel(i, j, 1)))
                 {
                     receiverControllerButton.Channels.Add(new ReceiverChannel { Number = 1 });
                 }
-                if (Equals(buttonsGrid.Rows[j].Cells[2].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[2].Value, true))
+                if (Equals(buttonsGrid.Rows[j].Cells[2].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[2].Value, true)
+                    || (Equals(buttonsGrid.Rows[j].Cells[2].Value, CheckState.Indeterminate) && Had_channel(i, j, 2)))
                 {
                     receiverControllerButton.Channels.Add(new ReceiverChannel { Number = 2 });
                 }
-                if (Equals(buttonsGrid.Rows[j].Cells[3].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[3].Value, true))
+                if (Equals(buttonsGrid.Rows[j].Cells[3].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[3].Value, true)
+                    || (Equals(buttonsGrid.Rows[j].Cells[3].Value, CheckState.Indeterminate) && Had_channel(i, j, 3)))
                 {
                     receiverControllerButton.Channels.Add(new ReceiverChannel { Number = 3 });
                 }
-                if (Equals(buttonsGrid.Rows[j].Cells[4].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[4].Value, true))
+                if (Equals(buttonsGrid.Rows[j].Cells[4].Value, CheckState.Checked) || Equals(buttonsGrid.Rows[j].Cells[4].Value, true)
+                    || (Equals(buttonsGrid.Rows[j].Cells[4].Value, CheckState.Indeterminate) && Had_channel(i, j, 4)))
                 {
                     receiverControllerButton.Channels.Add(new ReceiverChannel { Number = 4 });
                 }

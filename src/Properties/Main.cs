@@ -15,6 +15,17 @@ namespace PELLEBEX.Properties {
         }
         
         /// <summary>
+        /// Mono saves a setting that was never set as empty text, which is then read back in place
+        /// of its default; so each setting is set to its current value first.
+        /// </summary>
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+        
+        /// <summary>
         /// Colour theme: 0 dark, 1 light (Help/ThemeHelper.cs).
         /// </summary>
         [global::System.Configuration.UserScopedSettingAttribute()]
