@@ -142,6 +142,7 @@ namespace PELLEBEX.Tests
                 Ui.WaitFor(() => Ui.Get<Button>(form, "reconnectButton").Visible);
                 Ui.Pump(500);
                 Assert.Equal("", Ui.Get<TextBox>(form, "descBox").Text);
+                Assert.DoesNotContain(Application.OpenForms.OfType<WaitWindow>(), w => w.Visible);
             }
         }
 
@@ -206,10 +207,14 @@ namespace PELLEBEX.Tests
                 // The download ends after a second without events.
                 Ui.Pump(1500);
 
+                var menu = Ui.Get<DataGridView>(form, "menuGrid");
+                Assert.EndsWith("(2)", (string)menu.Rows[5].Cells[0].Value);
+
                 Confirm_warning();
                 Ui.Click(form, "clearEventsButton");
                 Ui.WaitFor(() => device.Said("saved"));
                 Assert.DoesNotContain(device.State(), l => l.StartsWith("&0801="));
+                Assert.EndsWith("(0)", (string)menu.Rows[5].Cells[0].Value);
                 WaitIdle(form);
             }
         }
@@ -308,6 +313,53 @@ namespace PELLEBEX.Tests
                 WaitIdle(form);
                 Assert.Single(device.State(), l => l.Contains("&0702=7654321&"));
                 Assert.Equal(new[] { "1", "5" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).OrderBy(p => p).ToArray());
+            }
+        }
+
+        [Fact]
+        public void A_button_renumbered_in_the_editor_is_written_under_its_new_number()
+        {
+            using (var device = Plug())
+            using (var form = Ui.StartProgram())
+            {
+                WaitConnected(form);
+                ReadRemotes(form, "John", "Anna");
+                Tick(form, "remotesGrid", "John");
+                Ui.OnWindow<RemoteEditor>(w =>
+                {
+                    Ui.Call(w, "buttonsGrid_CellClick", Ui.Get<DataGridView>(w, "buttonsGrid"), new DataGridViewCellEventArgs(0, 1));
+                    var picker = Application.OpenForms.OfType<ButtonNumberSelectorWindow>().Single();
+                    Ui.Get<Button[]>(picker, "numbers").First(b => b.Text == "4").PerformClick();
+                    Ui.Click(w, "saveRemoteButton");
+                });
+                Ui.Click(form, "remoteEditButton");
+                Ui.WaitFor(() => Remote(device, "1234567")?.Contains("&0703=1&0704=4&") == true);
+                WaitIdle(form);
+            }
+        }
+
+        [Fact]
+        public void Editing_two_remotes_keeps_each_ones_channels_where_they_differ()
+        {
+            using (var device = Plug())
+            using (var form = Ui.StartProgram())
+            {
+                WaitConnected(form);
+                ReadRemotes(form, "John", "Anna");
+                Tick(form, "remotesGrid", "John");
+                Tick(form, "remotesGrid", "Anna");
+                Ui.OnWindow<RemoteEditor>(w =>
+                {
+                    // Button 1 drives channel 1 on John and channel 3 on Anna: both cells are
+                    // shown mixed. Channel 4 is added.
+                    var buttons = Ui.Get<DataGridView>(w, "buttonsGrid");
+                    Assert.Equal(CheckState.Indeterminate, buttons.Rows[0].Cells[1].Value);
+                    buttons.Rows[0].Cells[4].Value = CheckState.Checked;
+                    Ui.Click(w, "saveRemoteButton");
+                });
+                Ui.Click(form, "remoteEditButton");
+                Ui.WaitFor(() => Remote(device, "1234567")?.Contains("&0719=I&") == true && Remote(device, "7654321")?.Contains("&0719=L&") == true);
+                WaitIdle(form);
             }
         }
 
@@ -463,6 +515,7 @@ namespace PELLEBEX.Tests
                     device.Unplug();
                     Ui.WaitFor(() => Ui.Get<DataGridView>(form, "menuGrid").Rows.Count == 1);
                 }
+                Assert.Equal(Properties.Messages.Flex_not_connected, Ui.Get<Label>(form, "mainText").Text);
                 Ui.Get<TextBox>(form, "descBox").Text = "";
                 using (var device = Plug())
                 {

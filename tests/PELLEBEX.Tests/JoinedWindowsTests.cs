@@ -91,6 +91,12 @@ namespace PELLEBEX.Tests
             return again;
         }
 
+        /// <summary>Waits until the receiver's confirmation has put the remotes on the list.</summary>
+        private void WaitListed(params string[] serials)
+        {
+            Ui.WaitFor(() => serials.All(Column("remotesGrid", 2).Contains) && Ui.Get<object>(presenter, "appState").ToString() == "NORMAL_COMMUNICATION");
+        }
+
         private static void Answer(string button)
         {
             Ui.OnWindow<WarningWindow>(w => Ui.Click(w, button));
@@ -203,6 +209,42 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
+        public void Edit_opens_the_ticked_schedule_by_its_own_number()
+        {
+            OnNewFile();
+            presenter.Update_schedule(Schedule(7, "Evening"));
+            Ui.OpenPage(form, "schedulersPanel");
+            Select("schedulersGrid", "schedulersGrid_CellContentClick", 0);
+            Ui.OnWindow<ScheduleEditor>(w =>
+            {
+                Ui.Get<TextBox>(w, "nameBox").Text += " late";
+                Ui.Click(w, "saveScheduleButton");
+            });
+            Ui.Click(form, "editScheduleButton");
+            Assert.Equal(new[] { "7" }, Column("schedulersGrid", 1));
+            Assert.Equal(new[] { "Evening late" }, Column("schedulersGrid", 2));
+        }
+
+        [Fact]
+        public void Paste_is_offered_right_after_a_cut_of_schedules_and_of_exceptions()
+        {
+            OnNewFile();
+            presenter.Update_schedule(Schedule(3, "Morning"));
+            presenter.Update_exception(Exception(3, "Holiday"));
+            Ui.OpenPage(form, "schedulersPanel");
+            Select("schedulersGrid", "schedulersGrid_CellContentClick", 0);
+            Ui.Click(form, "cutScheduleButton");
+            Assert.Empty(Column("schedulersGrid", 1));
+            Assert.True(Ui.Get<Button>(form, "pasteScheduleButton").Enabled);
+
+            Ui.OpenPage(form, "exceptionsPanel");
+            Select("exceptionsGrid", "exceptionsGrid_CellClick", 0);
+            Ui.Click(form, "cutExceptionButton");
+            Assert.Empty(Column("exceptionsGrid", 1));
+            Assert.True(Ui.Get<Button>(form, "pasteExceptionButton").Enabled);
+        }
+
+        [Fact]
         public void A_pasted_remote_goes_to_the_position_picked_in_the_position_panel()
         {
             OnNewFile();
@@ -252,33 +294,75 @@ namespace PELLEBEX.Tests
             }
         }
 
+        /// <summary>
+        /// Opens the add-remote wizard as a user does and hands it to act; the remotes pressed are
+        /// those of the stand-in's "press" command.
+        /// </summary>
+        private void In_add_wizard(Action<AddRemoteControllerWindow> act)
+        {
+            Ui.OpenPage(form, "remotePanel");
+            // The list was not read yet: the first click offers to read it first.
+            Answer("dalej_bt");
+            Ui.Click(form, "remotesAddButton");
+            Ui.WaitFor(() => Ui.Get<bool>(presenter, "remotesSynchronized") && Ui.Get<object>(presenter, "appState").ToString() == "NORMAL_COMMUNICATION");
+            Ui.OnWindow(act);
+            Ui.Click(form, "remotesAddButton");
+        }
+
+        /// <summary>A remote not in memory is pressed three times in a row to be listed.</summary>
+        private static void Press_three_times(Device device, string press)
+        {
+            for (var i = 0; i < 3; i++)
+            {
+                device.Tell("press " + press);
+                Ui.Pump(400);
+            }
+        }
+
         [Fact]
         public void A_remote_pressed_three_times_while_adding_is_listed_and_written_to_the_receiver()
         {
             using (var device = OnDevice())
             {
-                Ui.OpenPage(form, "remotePanel");
-                // The list was not read yet: the first click offers to read it first.
-                Answer("dalej_bt");
-                Ui.Click(form, "remotesAddButton");
-                Ui.WaitFor(() => Ui.Get<bool>(presenter, "remotesSynchronized") && Ui.Get<object>(presenter, "appState").ToString() == "NORMAL_COMMUNICATION");
-                Ui.OnWindow<AddRemoteControllerWindow>(w =>
+                In_add_wizard(w =>
                 {
                     var grid = Ui.Get<DataGridView>(w, "remotesGrid");
-                    for (var i = 0; i < 3; i++)
-                    {
-                        device.Tell("press 3000001 1");
-                        Ui.Pump(400);
-                    }
+                    Press_three_times(device, "3000001 1");
                     Ui.WaitFor(() => grid.RowCount == 1);
                     Assert.Equal("3000001", grid.Rows[0].Cells[0].Value);
                     // Positions 1 and 2 hold the receiver's remotes, so the first free one is 3.
                     Assert.Equal("3", grid.Rows[0].Cells[1].Value);
                     Ui.Click(w, "ok_bt");
                 });
-                Ui.Click(form, "remotesAddButton");
                 Ui.WaitFor(() => device.State().Any(l => l.Contains("&0702=3000001")));
                 Assert.Contains(device.State(), l => l.Contains("&0701=3&0702=3000001"));
+                WaitListed("3000001");
+            }
+        }
+
+        [Fact]
+        public void Two_mix_remotes_are_written_each_with_its_type_and_a_typed_name_without_its_line_break()
+        {
+            using (var device = OnDevice())
+            {
+                In_add_wizard(w =>
+                {
+                    var grid = Ui.Get<DataGridView>(w, "remotesGrid");
+                    Press_three_times(device, "3000001 1 4");
+                    Press_three_times(device, "3000002 1 4");
+                    Ui.WaitFor(() => grid.RowCount == 2);
+                    // The description cell opens the editor; Enter leaves "\n" in Mono's TextBox.
+                    Ui.Call(w, "pozycja_bt_Click", grid, new DataGridViewCellEventArgs(2, 0));
+                    Ui.Get<TextBox>(w, "opis_tb").Text = "Lokal 12\n";
+                    Ui.Call(w, "opis_tb_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                    Ui.Click(w, "ok_bt");
+                });
+                Ui.WaitFor(() => device.State().Any(l => l.Contains("&0702=3000002")));
+                var first = device.State().Single(l => l.Contains("&0702=3000001&"));
+                Assert.Contains("&0735=4&", first);
+                Assert.EndsWith("&0737=Lokal 12", first);
+                Assert.Contains("&0735=4&", device.State().Single(l => l.Contains("&0702=3000002&")));
+                WaitListed("3000001", "3000002");
             }
         }
 

@@ -175,11 +175,16 @@ namespace PELLEBEX.Tests
                 SelectPage(form, 1);
                 Ui.Get<TextBox>(form, "descBox").Text = "Garage receiver";
                 Ui.Get<CheckBox>(form, "remoteAddCheck").Checked = true;
+                // The code field shows while the galactic code box is ticked.
+                Ui.Get<CheckBox>(form, "gCodeCheck").Checked = true;
+                Assert.True(Ui.Get<TextBox>(form, "gCodeBox").Visible);
+                Ui.Get<TextBox>(form, "gCodeBox").Text = "1A2B";
                 Ui.Click(form, "savePropertiesButton");
                 var receiver = Saved("gate").OfType<Flex868>().Single();
                 Assert.Equal("Garage receiver", receiver.Description);
                 Assert.True(receiver.DenyNewRemotes);
                 Assert.False(receiver.AutoClockSync);
+                Assert.Equal("1A2B", receiver.GalacticCode, ignoreCase: true);
 
                 SelectPage(form, 2);
                 Ui.Get<ComboBox>(form, "chModeCh1Combo").SelectedIndex = 1;
@@ -238,6 +243,31 @@ namespace PELLEBEX.Tests
                 var lines = File.ReadAllLines(list);
                 Assert.Equal(4 + 25, lines.Length);
                 Assert.Equal("25;5025;Remote 25;Standard", lines[28]);
+            }
+        }
+
+        [Fact]
+        public void The_whole_memory_selected_on_one_page_is_copied_and_exported_from_another()
+        {
+            using (var form = Ui.StartProgram())
+            {
+                OpenFile(form, ReceiverFile("gate", 27));
+                SelectPage(form, 4);
+                var grid = Ui.Get<DataGridView>(form, "remotesGrid");
+                Ui.Click(form, "allMemoryControlCheckButton");
+                Ui.Click(form, "nextRemotePageButton");
+                Assert.Equal(7, grid.RowCount);
+                Ui.Click(form, "remoteCopyButton");
+                Assert.Equal(27, Ui.Get<List<ReceiverController>>(Ui.Get<CorePresenter>(form, "corePresenter"), "remotesClipboard").Count);
+
+                Ui.Click(form, "prevRemotePageButton");
+                Ui.Click(form, "allMemoryControlCheckButton");
+                Ui.Click(form, "nextRemotePageButton");
+                var backup = Path.Combine(work, "all-remotes");
+                Ui.Answer(Ui.Get<FileDialog>(form, "saveLogDialog"), backup);
+                Ui.Click(form, "remotesExportButton");
+                var exported = FlexFileManager.GetDataFromFile(Directory.GetFiles(work, "all-remotes*").Single());
+                Assert.Equal(27, exported.OfType<RemoteController>().Count());
             }
         }
 

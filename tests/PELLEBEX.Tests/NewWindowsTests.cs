@@ -96,6 +96,30 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
+        public void New_schedules_in_a_file_take_the_next_free_numbers_and_show_their_output()
+        {
+            using (var form = NewFile("plan"))
+            {
+                Ui.OpenPage(form, "schedulersPanel");
+                foreach (var name in new[] { "Rano", "Wieczor" })
+                {
+                    Ui.OnWindow<ScheduleEditor>(w =>
+                    {
+                        Ui.Get<TextBox>(w, "nameBox").Text = name;
+                        Ui.Get<ComboBox>(w, "channelCombo").SelectedIndex = 2;
+                        Ui.Click(w, "saveScheduleButton");
+                    });
+                    Ui.Click(form, "addSchedulerButton");
+                }
+
+                var saved = FileData(form).OfType<ReceiverSchedule>().Where(s => s.Description != null).OrderBy(s => s.Number);
+                Assert.Equal(new[] { "1 Rano", "2 Wieczor" }, saved.Select(s => s.Number + " " + s.Description));
+                var grid = Ui.Get<DataGridView>(form, "schedulersGrid");
+                Assert.Equal("C3", grid.Rows[0].Cells[8].Value);
+            }
+        }
+
+        [Fact]
         public void Closing_the_schedule_editor_saves_nothing()
         {
             using (var form = NewFile("plan"))

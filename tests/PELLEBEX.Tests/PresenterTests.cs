@@ -446,7 +446,7 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
-        public void A_cancelled_update_answers_the_bootloader_no_more()
+        public void A_cancelled_update_answers_the_bootloader_no_more_and_the_next_one_starts_at_once()
         {
             Connect();
             Presenter.ViewStart_firmware_update(Firmware_file(1));
@@ -458,6 +458,12 @@ namespace PELLEBEX.Tests
             Receive("written");
             Assert.Empty(Sent());
             Assert.False(Ui.Get<bool>(form, "switchPellebexToNormalMode"));
+
+            // The receiver is still in bootloader mode: nothing will come unasked.
+            Presenter.ViewStart_firmware_update(Firmware_file(1));
+            Assert.Equal(new[] { "HTTP/1.1 200 OK\r\n\r\nerase" }, Sent());
+            Receive("erased");
+            Assert.StartsWith("HTTP/1.1 200 OK\r\n\r\nwrite=000000", Sent().Single());
         }
     }
 }

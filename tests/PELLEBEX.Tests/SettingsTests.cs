@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,6 +74,23 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
+        public void A_theme_change_alone_keeps_the_default_language_after_a_restart()
+        {
+            // A first start: no settings file, so no setting has been set yet.
+            var file = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData))
+                .GetFiles("user.config", SearchOption.AllDirectories).OrderBy(f => f.LastWriteTimeUtc).Last();
+            file.Delete();
+            Main.Default.Reload();
+            Form1 form = new Form1();
+            Get<ComboBox>(form, "themeBox").SelectedIndex = 1;
+
+            form = Restart(form);
+            Assert.Equal("pl", Main.Default.Language);
+            Assert.Equal("Ustawienia", Get<Button>(form, "settingsButton").Text);
+            form.Dispose();
+        }
+
+        [Fact]
         public void English_switch_works_on_this_runtime()
         {
             Form1 form = new Form1();
@@ -89,6 +108,7 @@ namespace PELLEBEX.Tests
 
             Get<ComboBox>(form, "themeBox").SelectedIndex = 1;
             Assert.Equal(Color.WhiteSmoke.ToArgb(), form.BackColor.ToArgb());
+            Assert.Equal(Color.WhiteSmoke.ToArgb(), Get<Panel>(form, "propertiesPanel").BackColor.ToArgb());
 
             form = Restart(form);
             Assert.Equal(1, Main.Default.Theme);

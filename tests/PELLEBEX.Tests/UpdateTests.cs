@@ -47,6 +47,44 @@ namespace PELLEBEX.Tests
         }
 
         [Fact]
+        public void The_update_notice_keeps_its_meaning_on_a_language_switch_and_opens_the_product_page()
+        {
+            var folder = Path.Combine(work, "site");
+            Directory.CreateDirectory(Path.Combine(folder, "LocalFlex"));
+            File.WriteAllText(Path.Combine(folder, "LocalFlex", "local_flex.txt"), "ver: 99.5\r\n");
+            // The system's handler for addresses, as xdg-open: it notes what it was given.
+            var bin = Path.Combine(work, "bin");
+            var opened = Path.Combine(work, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            var path = Environment.GetEnvironmentVariable("PATH");
+            using (var site = new UpdateServer(folder))
+            {
+                Properties.Main.Default["AppVersionUrl"] = site.Url + "firmware/LocalFlex/local_flex.txt";
+                using (var form = Ui.StartProgram())
+                {
+                    var notice = Ui.Get<Label>(form, "bootModeInfoLabel");
+                    Ui.WaitFor(() => notice.Text.Contains("(v99.5)"));
+                    Ui.Call(form, "en_bt_Click", null, EventArgs.Empty);
+                    Assert.Contains("(v99.5)", notice.Text);
+                    Ui.Call(form, "pl_bt_Click", null, EventArgs.Empty);
+
+                    Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+                    try
+                    {
+                        Ui.Call(form, "bootModeInfoLabel_Click", notice, EventArgs.Empty);
+                        Ui.WaitFor(() => File.Exists(opened) && File.ReadAllText(opened).Contains("https://vendor.example/"));
+                    }
+                    finally
+                    {
+                        Environment.SetEnvironmentVariable("PATH", path);
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void Checking_the_firmware_shows_the_latest_version_and_offers_its_download()
         {
             Properties.Main.Default["FirmwareServerUrl"] = server.Url;
