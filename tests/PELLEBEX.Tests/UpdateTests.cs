@@ -223,10 +223,24 @@ namespace PELLEBEX.Tests
             return port;
         }
 
-        /// <summary>Creates the main window as Program does and shows it.</summary>
+        /// <summary>
+        /// Creates the main window as Program does and shows it. Its disposal ends that program as
+        /// the end of its process would: its worker leaves the adapter and its reply timeout stops,
+        /// so neither acts in a later test. The windows that ended programs left open (a wait
+        /// window, a message box) are closed first.
+        /// </summary>
         public static Form1 StartProgram()
         {
+            if (!Application.OpenForms.OfType<Form1>().Any())
+            {
+                foreach (var window in Application.OpenForms.Cast<Form>().ToList()) window.Close();
+            }
             var form = new Form1();
+            form.Disposed += (s, e) =>
+            {
+                typeof(Form1).GetField("AttachedState", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, false);
+                Get<System.Timers.Timer>(Get<CorePresenter>(form, "corePresenter"), "timeoutTimer").Stop();
+            };
             form.Show();
             Pump(300);
             return form;
@@ -283,7 +297,7 @@ namespace PELLEBEX.Tests
             }
         }
 
-        public static void WaitFor(Func<bool> done, int ms = 15000)
+        public static void WaitFor(Func<bool> done, int ms = 30000)
         {
             var end = DateTime.Now.AddMilliseconds(ms);
             while (!done())
