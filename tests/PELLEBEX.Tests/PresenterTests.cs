@@ -44,7 +44,6 @@ namespace PELLEBEX.Tests
 
         public void Dispose()
         {
-            Ui.Call(Presenter, "StopTimeoutTimer");
             foreach (var window in Application.OpenForms.Cast<Form>().ToList()) window.Close();
             form.Dispose();
             Directory.Delete(work, true);

@@ -239,7 +239,7 @@ namespace PELLEBEX.Tests
             form.Disposed += (s, e) =>
             {
                 typeof(Form1).GetField("AttachedState", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, false);
-                Get<System.Timers.Timer>(Get<CorePresenter>(form, "corePresenter"), "timeoutTimer").Stop();
+                Call(Get<CorePresenter>(form, "corePresenter"), "StopTimeoutTimer");
             };
             form.Show();
             Pump(300);
