@@ -411,17 +411,17 @@ namespace PELLEBEX
             for (int i = 0; i < channelsGrid.RowCount; i++)
             {
                 // Each row starts as its own button number. The first four rows map button n to
-                // channel n, forming a diagonal. Cells hold the strings "0"/"1" because the
-                // checkbox columns use them as FalseValue/TrueValue.
+                // channel n, forming a diagonal. Cells start as bool, which the grid draws on Windows
+                // and Mono alike; a click stores bool (Mono) or the column's TrueValue/FalseValue.
                 channelsGrid.Rows[i].Cells[0].Value = (i + 1).ToString();
-                channelsGrid.Rows[i].Cells[1].Value = "0";
-                channelsGrid.Rows[i].Cells[2].Value = "0";
-                channelsGrid.Rows[i].Cells[3].Value = "0";
-                channelsGrid.Rows[i].Cells[4].Value = "0";
+                channelsGrid.Rows[i].Cells[1].Value = false;
+                channelsGrid.Rows[i].Cells[2].Value = false;
+                channelsGrid.Rows[i].Cells[3].Value = false;
+                channelsGrid.Rows[i].Cells[4].Value = false;
 
                 // Rows past the fourth (MotionPlus, Hex and other types) start with no channel.
                 if (i < 4)
-                    channelsGrid.Rows[i].Cells[i + 1].Value = "1";
+                    channelsGrid.Rows[i].Cells[i + 1].Value = true;
 
                 // Even rows get the light stripe, matching remotesGrid.
                 if (i % 2 == 0)
@@ -1139,8 +1139,8 @@ namespace PELLEBEX
             {
                 if (channelsGrid.Rows[i].Cells[1].Value.ToString() != "5")
                 {
-                    // Only "1" (the column's TrueValue) adds a channel.
-                    if (channelsGrid.Rows[i].Cells[1].Value.ToString() == "1")
+                    // "1" (the column's TrueValue) or true adds a channel.
+                    if (Equals(channelsGrid.Rows[i].Cells[1].Value, "1") || Equals(channelsGrid.Rows[i].Cells[1].Value, true))
                     {
                         chan = new ReceiverChannel();
 
@@ -1151,7 +1151,7 @@ namespace PELLEBEX
 
                 if (channelsGrid.Rows[i].Cells[2].Value.ToString() != "5")
                 {
-                    if (channelsGrid.Rows[i].Cells[2].Value.ToString() == "1")
+                    if (Equals(channelsGrid.Rows[i].Cells[2].Value, "1") || Equals(channelsGrid.Rows[i].Cells[2].Value, true))
                     {
                         chan = new ReceiverChannel();
 
@@ -1162,7 +1162,7 @@ namespace PELLEBEX
 
                 if (channelsGrid.Rows[i].Cells[3].Value.ToString() != "5")
                 {
-                    if (channelsGrid.Rows[i].Cells[3].Value.ToString() == "1")
+                    if (Equals(channelsGrid.Rows[i].Cells[3].Value, "1") || Equals(channelsGrid.Rows[i].Cells[3].Value, true))
                     {
                         chan = new ReceiverChannel();
 
@@ -1173,7 +1173,7 @@ namespace PELLEBEX
 
                 if (channelsGrid.Rows[i].Cells[4].Value.ToString() != "5")
                 {
-                    if (channelsGrid.Rows[i].Cells[4].Value.ToString() == "1")
+                    if (Equals(channelsGrid.Rows[i].Cells[4].Value, "1") || Equals(channelsGrid.Rows[i].Cells[4].Value, true))
                     {
                         chan = new ReceiverChannel();
 
