@@ -332,10 +332,18 @@ namespace PELLEBEX.Tests
                     Assert.Equal("3000001", grid.Rows[0].Cells[0].Value);
                     // Positions 1 and 2 hold the receiver's remotes, so the first free one is 3.
                     Assert.Equal("3", grid.Rows[0].Cells[1].Value);
+                    // Button n is drawn bound to channel n; a click stores the reverse of what the
+                    // cell draws, as Mono's grid does.
+                    var channels = Ui.Get<DataGridView>(w, "channelsGrid");
+                    Assert.Equal(true, channels.Rows[0].Cells[1].FormattedValue);
+                    channels.Rows[0].Cells[1].Value = false;
+                    channels.Rows[0].Cells[2].Value = true;
+                    channels.Rows[2].Cells[4].Value = true;
                     Ui.Click(w, "ok_bt");
                 });
                 Ui.WaitFor(() => device.State().Any(l => l.Contains("&0702=3000001")));
                 Assert.Contains(device.State(), l => l.Contains("&0701=3&0702=3000001"));
+                Assert.Contains(device.State(), l => l.Contains("&0702=3000001") && l.Contains("&0719=B&0720=B&0721=L&0722=H"));
                 WaitListed("3000001");
             }
         }
