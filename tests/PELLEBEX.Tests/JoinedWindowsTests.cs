@@ -342,8 +342,7 @@ namespace PELLEBEX.Tests
                     Ui.Click(w, "ok_bt");
                 });
                 Ui.WaitFor(() => device.State().Any(l => l.Contains("&0702=3000001")));
-                Assert.Contains(device.State(), l => l.Contains("&0701=3&0702=3000001"));
-                Assert.Contains(device.State(), l => l.Contains("&0702=3000001") && l.Contains("&0719=B&0720=B&0721=L&0722=H"));
+                Assert.Contains(device.State(), l => l.Contains("&0701=3&0702=3000001") && l.Contains("&0719=B&0720=B&0721=L&0722=H"));
                 WaitListed("3000001");
             }
         }
