@@ -356,6 +356,7 @@ namespace PELLEBEX
             }
             catch (IOException)
             {
+                returnValue = -1;
             }
             return returnValue;
         }//saveEventFile
