@@ -492,8 +492,8 @@ namespace PELLEBEX
         /// <summary>
         /// Turns restored backup objects into receiver commands, in the order found in the list.
         /// Schedules and exceptions are sent last, and only once, from the dictionaries (already
-        /// merged by LoadDataFromObjectList) and not from the list items. Any exception silently
-        /// returns the commands built so far.
+        /// merged by LoadDataFromObjectList) and not from the list items. Any exception returns an
+        /// empty list, so no part of the backup is sent.
         /// </summary>
         private List<ReceiverCommand> CreateCommandList(List<object> backupContent, bool overwriteName)
         {
@@ -567,6 +567,7 @@ namespace PELLEBEX
             }
             catch
             {
+                result.Clear();
             }
 
             return result;

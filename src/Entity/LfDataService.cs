@@ -218,6 +218,8 @@ namespace PELLEBEX.Entity
                 backupReceiver = new Flex868();
                 backupReceiver.Controllers = new List<ReceiverController>();
                 backupReceiver.Channels = new List<ReceiverChannel>();
+                backupReceiver.Schedules = new List<ReceiverSchedule>();
+                backupReceiver.ScheduleExceptions = new List<ReceiverScheduleException>();
 
                 Flex868ManualController tempManual = new Flex868ManualController();
                 BackupContents bContent = BackupPackagesStorage.GetBackupContentsFromExtension(backupPath.Substring(backupPath.LastIndexOf('.')));
@@ -281,7 +283,7 @@ namespace PELLEBEX.Entity
                 }
             }
             catch(Exception) {
-
+                allCmds.Clear();
             }
             return allCmds;
         }
@@ -677,8 +679,13 @@ namespace PELLEBEX.Entity
             if ((cnt & BackupContents.ControllersList) == BackupContents.ControllersList)
             {
                 receiver.Controllers.Clear();
-                receiver.Controllers.Add(globalManual);
+                if(globalManual != null) {
+                    receiver.Controllers.Add(globalManual);
+                }
                 for(int i = 0; i < controllers.Length; i++) {
+                    if(globalManual != null && controllers[i] is Flex868ManualController) {
+                        continue;
+                    }
                     receiver.Controllers.Add(controllers[i]);
                 }
             }
