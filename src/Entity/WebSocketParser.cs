@@ -149,6 +149,12 @@ namespace PELLEBEX.Entity
                             index++;
                             webFrame.step = 3;
                         }
+                        else
+                        {
+                            //64 Bit Länge wird nicht unterstützt, Frame verwerfen
+                            webFrame.step = 0;
+                            allDataReaded = true;
+                        }
                     }
                     else
                     {
