@@ -22,7 +22,7 @@ namespace PELLEBEX
             internal uint cbSize;
             internal Guid ClassGuid;
             internal uint DevInst;
-            internal uint Reserved;
+            internal UIntPtr Reserved;
         }
 
         internal struct SP_DEVICE_INTERFACE_DATA
@@ -30,7 +30,7 @@ namespace PELLEBEX
             internal UInt32 cbSize;
             internal Guid InterfaceClassGuid;
             internal UInt32 Flags;
-            internal UInt32 Reserved;
+            internal UIntPtr Reserved;
         }
 
         /// <summary>
