@@ -300,6 +300,10 @@ namespace PELLEBEX
             {
                 content |= DTM.CloudFlex.Models.Receivers.BackupContents.Remotes;
             }
+            if (gridContent.Contains(Properties.Messages.Virtual_controller))
+            {
+                content |= DTM.CloudFlex.Models.Receivers.BackupContents.Exceptions;
+            }
             if (gridContent.Contains(Properties.Messages.Schedulers))
             {
                 content |= DTM.CloudFlex.Models.Receivers.BackupContents.Schedulers;
