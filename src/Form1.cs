@@ -103,6 +103,12 @@ namespace PELLEBEX
                     chInfoCh1Label.Text += Messages.Invalid_value + "\r\n";
                     chInfoCh1Label.Visible = true;
                 }
+                if (!int.TryParse(chTimeCh1Box3.Text, out tmp_val) || tmp_val < 0 || tmp_val > 9)
+                {
+                    value_ok = false;
+                    chInfoCh1Label.Text += Messages.Invalid_value + "\r\n";
+                    chInfoCh1Label.Visible = true;
+                }
             }
             //--- second channel
             if (chModeCh2Combo.SelectedIndex == 1)
@@ -134,6 +140,12 @@ namespace PELLEBEX
                     }
                 }
                 catch (Exception)
+                {
+                    value_ok = false;
+                    chInfoCh2Label.Text += Messages.Invalid_value + "\r\n";
+                    chInfoCh2Label.Visible = true;
+                }
+                if (!int.TryParse(chTimeCh2Box3.Text, out tmp_val) || tmp_val < 0 || tmp_val > 9)
                 {
                     value_ok = false;
                     chInfoCh2Label.Text += Messages.Invalid_value + "\r\n";
@@ -175,6 +187,12 @@ namespace PELLEBEX
                     chInfoCh3Label.Text += Messages.Invalid_value + "\r\n";
                     chInfoCh3Label.Visible = true;
                 }
+                if (!int.TryParse(chTimeCh3Box3.Text, out tmp_val) || tmp_val < 0 || tmp_val > 9)
+                {
+                    value_ok = false;
+                    chInfoCh3Label.Text += Messages.Invalid_value + "\r\n";
+                    chInfoCh3Label.Visible = true;
+                }
             }
             //---
             if (chModeCh4Combo.SelectedIndex == 1)
@@ -206,6 +224,12 @@ namespace PELLEBEX
                     }
                 }
                 catch (Exception)
+                {
+                    value_ok = false;
+                    chInfoCh4Label.Text += Messages.Invalid_value + "\r\n";
+                    chInfoCh4Label.Visible = true;
+                }
+                if (!int.TryParse(chTimeCh4Box3.Text, out tmp_val) || tmp_val < 0 || tmp_val > 9)
                 {
                     value_ok = false;
                     chInfoCh4Label.Text += Messages.Invalid_value + "\r\n";
