@@ -516,7 +516,7 @@ namespace PELLEBEX
                 extension = extension.Substring(0, extension.IndexOf("."));
                 extension += ".*";
                 //file name to search
-                System.IO.FileInfo[] filePath = flexDi.GetFiles(extension, System.IO.SearchOption.AllDirectories);
+                System.IO.FileInfo[] filePath = flexDi.GetFiles(extension, System.IO.SearchOption.TopDirectoryOnly);
                 //remove all file similar
                 for (int i = 0; i < filePath.Length; i++) filePath[i].Delete();
                 // A separator is added because destPath may not end with one.

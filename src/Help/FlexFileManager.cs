@@ -73,9 +73,9 @@ namespace PELLEBEX.Help
                     extension = extension.Substring(0, extension.IndexOf("."));
                     extension = extension + ".*";
 
-                    // Every file matching that pattern in the target folder and its subfolders is
-                    // deleted before copying.
-                    FileInfo[] files_to_delete = di.GetFiles(@extension, SearchOption.AllDirectories);
+                    // Every file matching that pattern directly in the target folder is deleted
+                    // before copying.
+                    FileInfo[] files_to_delete = di.GetFiles(@extension, SearchOption.TopDirectoryOnly);
                     for(int i = 0; i < files_to_delete.Length; i++)
                     {
                         files_to_delete[i].Delete();
