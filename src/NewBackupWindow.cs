@@ -90,6 +90,10 @@ namespace PELLEBEX
             
             DirectoryInfo d = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalFlex\backup");
             bool exist = false;
+            if (!d.Exists)
+            {
+                return exist;
+            }
             FileInfo[] Files = d.GetFiles();
             
             foreach (FileInfo file in Files)
