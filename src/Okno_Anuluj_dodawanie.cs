@@ -38,6 +38,10 @@ namespace PELLEBEX
 		public Okno_Anuluj_dodawanie()
 		{
 			this.InitializeComponent();
+			this.obrazki[1, 0] = this.tak_bt.Image;
+			this.obrazki[1, 1] = this.tak_bt.Image;
+			this.obrazki[0, 0] = this.nie_bt.Image;
+			this.obrazki[0, 1] = this.nie_bt.Image;
 		}
 
 		public void setParams(int xCord, int yCord, int width, int height, Cancel closeFunc, Cancel contFunc, string lang)
