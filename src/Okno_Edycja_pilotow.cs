@@ -975,6 +975,10 @@ namespace PELLEBEX
                 this.remotesGrid.Rows.RemoveAt(e.RowIndex);
                 this.innerRemote.RemoveAt(e.RowIndex);
                 this.wPiloty.RemoveAt(e.RowIndex);
+                if (this.edytowany_pilot > e.RowIndex)
+                {
+                    this.edytowany_pilot--;
+                }
                 //jeśli to ostatni pilot w zestawie kasujemy wszystkie dane i zamykamy okno
                 for (int i = 0; i < this.channelsGrid.RowCount; i++)
                 {
@@ -1003,7 +1007,7 @@ namespace PELLEBEX
             {
                 // A description still open for another row is written back to that row before the
                 // editor moves.
-                if (this.edytowany_pilot >= 0)
+                if (this.opis_tb.Visible && this.edytowany_pilot >= 0)
                 {
                     this.remotesGrid.Rows[edytowany_pilot].Cells[e.ColumnIndex].Value = this.opis_tb.Text;
                 }
@@ -1616,6 +1620,7 @@ namespace PELLEBEX
             
             // Every cell click on the remotes grid goes to pozycja_bt_Click.
             this.remotesGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pozycja_bt_Click);
+            this.remotesGrid.Scroll += new ScrollEventHandler(remotesGrid_Scroll);
             this.remotesGrid.Click += new EventHandler(panel_blockadsCheckBox_Click);
 
             // Resulting indices: 0 serial, 1 position, 2 description, and 3 delete, which is added
