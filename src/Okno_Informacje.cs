@@ -64,6 +64,7 @@ namespace PELLEBEX
             animationTimer.Stop();
             closeTimer.Stop();
             this.closingFunction.Invoke();
+            this.closingFunction = delegate { };
             this.Close();
         }
 
