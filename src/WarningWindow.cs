@@ -21,6 +21,8 @@ namespace PELLEBEX
             InitializeComponent();
 
             obrazki = new Image[2, 2];
+            obrazki[0, 0] = obrazki[0, 1] = anuluj_bt.Image;
+            obrazki[1, 0] = obrazki[1, 1] = dalej_bt.Image;
             pobieranie_lb.Text = header;
             informacja_tb.Text = message;
             dalej_bt.Text = buttonsText[0];
