@@ -14,6 +14,10 @@ namespace PELLEBEX
         public Okno_Potwierdz_dodanie()
         {
             InitializeComponent();
+            obrazki[1, 0] = tak_bt.Image;
+            obrazki[1, 1] = tak_bt.Image;
+            obrazki[0, 0] = nie_bt.Image;
+            obrazki[0, 1] = nie_bt.Image;
         }
 
         public void setParams(int xCord, int yCord, int width, int height, Cancel closeFunc, Cancel contFunc, String serial, String lang) {
