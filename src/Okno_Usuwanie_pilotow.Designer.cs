@@ -240,6 +240,8 @@ namespace PELLEBEX
         public Okno_Usuwanie_pilotow()
         {
             InitializeComponent();
+            obrazki[0, 0] = obrazki[0, 1] = anuluj_bt.Image;
+            obrazki[1, 0] = obrazki[1, 1] = usunWybrane_bt.Image;
         }
 
         public void setParams(int xCord, int yCord, int width, int height, Closer someFunc, int numOfRemotes, DelRemotes delRem, String lang) {
