@@ -38,13 +38,14 @@ namespace PELLEBEX
 
         /// <summary>
         /// Builds the flag byte: settings 0x01, channels 0x02, manual control 0x04, remotes 0x08,
-        /// so settings plus remotes gives 0x09. Bits are only ever set here, so a second call keeps
-        /// earlier choices. f_informujaca must be assigned before the user can click or press
+        /// so settings plus remotes gives 0x09. The byte is cleared first, so each call reflects only
+        /// the current choices. f_informujaca must be assigned before the user can click or press
         /// Enter.
         /// </summary>
         private void Utworz_kopie()
         {
             opis = opis_tb.Text;
+            ustawienia = 0;
 
             if (ust_chb.Checked)
             ustawienia |= 0x01;
