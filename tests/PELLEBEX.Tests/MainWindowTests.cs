@@ -193,6 +193,15 @@ namespace PELLEBEX.Tests
                 Assert.True(Ui.Get<Label>(form, "chInfoCh1Label").Visible);
                 Assert.Equal("Channel 1", Saved("gate").OfType<ReceiverChannel>().Single(c => c.Number == 1).Description);
 
+                // A letter in the tenths box is refused like a time out of range.
+                var tenthsBox = Ui.Get<TextBox>(form, "chTimeCh1Box3");
+                var tenths = tenthsBox.Text;
+                Ui.Get<TextBox>(form, "chTimeCh1Box1").Text = "2";
+                tenthsBox.Text = "x";
+                Ui.Click(form, "saveChannelSettingsButton");
+                Assert.True(Ui.Get<Label>(form, "chInfoCh1Label").Visible);
+                tenthsBox.Text = tenths;
+
                 Ui.Get<TextBox>(form, "chTimeCh1Box1").Text = "2";
                 Ui.Get<TextBox>(form, "chTimeCh1Box2").Text = "30";
                 Ui.Get<TextBox>(form, "chDescCh1Box").Text = "Garage door";
