@@ -242,7 +242,10 @@ namespace PELLEBEX.Tests
         public void Receiver_file_holds_exactly_the_sections_of_each_content_mask()
         {
             var dir = Path.Combine(Path.GetTempPath(), "model-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            // A file in a subfolder is not the save's to replace, whatever its name.
+            var other = Path.Combine(dir, "sub", "lfbackup.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(other));
+            File.WriteAllText(other, "");
             try
             {
                 var receiver = new Flex868 { Description = "File", Pin = "1234", IsPinActive = true, GalacticCode = "ffff", FirmwareVersion = 206 };
@@ -281,6 +284,7 @@ namespace PELLEBEX.Tests
                 Assert.Equal(ControllerText(remote), ControllerText((Hex)restored[3]));
                 var ev = (ReceiverEvent)restored[6];
                 Assert.Equal("2024-01-02 03:04:05|2|00A1B2|3|9|STANDARD_433", $"{ev.Timestamp:yyyy-MM-dd HH:mm:ss}|{ev.Type}|{ev.SerialNumber}|{ev.Button}|{ev.Position}|{ev.ControllerType}");
+                Assert.True(File.Exists(other));
             }
             finally
             {
