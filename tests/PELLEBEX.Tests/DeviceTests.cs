@@ -10,7 +10,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 9: the program's own HID path (Form1 + CorePresenter + libhidstub.so) against the
+    /// The program's own HID path (Form1 + CorePresenter + libhidstub.so) against the
     /// adapter stand-in process (stubs/hid/hidstandin.exe).
     /// </summary>
     public class DeviceTests : IDisposable

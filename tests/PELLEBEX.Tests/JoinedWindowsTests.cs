@@ -11,7 +11,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 6: the older windows joined under the names the program calls (WarningWindow,
+    /// The older windows joined under the names the program calls (WarningWindow,
     /// ClipboardPasteWindow, AddRemoteControllerWindow, EditBackupWindow, ReportWindow, WaitWindow,
     /// UpdateProgressWindow, PinWindow), driven through Form1 and CorePresenter on a local file.
     /// </summary>

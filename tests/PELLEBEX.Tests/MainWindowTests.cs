@@ -13,7 +13,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 5: the main window as Program starts it, driven through its own handlers, with
+    /// The main window as Program starts it, driven through its own handlers, with
     /// receiver files in a temporary folder and the application data folder moved there too.
     /// </summary>
     public class MainWindowTests : IDisposable

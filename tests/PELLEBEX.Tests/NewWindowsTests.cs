@@ -14,7 +14,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 7: the windows written for the program (ScheduleEditor, ImportRemotesWindow,
+    /// The windows written for the program (ScheduleEditor, ImportRemotesWindow,
     /// PositionNumberSelectorWindow, SetFileNameWindow, RestoreBackupWindow, RemotesFilterWindow,
     /// EventsFilterWindow, AboutWindow), each driven from the main window as a user opens it.
     /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 11: paths as the file dialogs give them here ('/'-separated). New, save, export and
+    /// Paths as the file dialogs give them here ('/'-separated). New, save, export and
     /// import are driven with such paths by MainWindowTests and NewWindowsTests; the firmware update
     /// from a chosen file is driven here.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 8: CorePresenter's frame dispatcher, report and firmware transfer, in the main window
+    /// CorePresenter's frame dispatcher, report and firmware transfer, in the main window
     /// as Program creates it. Frames from the receiver go in through the debug console's test
     /// frame (Test_incomming_data); what the program sends is read from the window's HID report
     /// slot, taken out the way the adapter takes each report.

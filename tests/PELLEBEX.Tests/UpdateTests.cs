@@ -13,7 +13,7 @@ using Xunit;
 namespace PELLEBEX.Tests
 {
     /// <summary>
-    /// Issue 10: the app-version notice at start, the latest-firmware check and the firmware
+    /// The app-version notice at start, the latest-firmware check and the firmware
     /// download, against the update-server stand-in (stubs/update-server) on a free loopback port.
     /// </summary>
     public class UpdateTests : IDisposable
