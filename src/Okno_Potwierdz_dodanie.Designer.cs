@@ -76,22 +76,22 @@ namespace PELLEBEX
 
         private void tak_bt_MouseMove(Object sender, MouseEventArgs e)
         {
-            tak_bt.Image = (System.Drawing.Image)(obrazki[1,0]);
+            tak_bt.Image = obrazki[1,0];
         }
 
         private void tak_bt_MouseLeave(Object sender, EventArgs e)
         {
-            tak_bt.Image = (System.Drawing.Image)(obrazki[1,1]);
+            tak_bt.Image = obrazki[1,1];
         }
 
         private void nie_bt_MouseMove(Object sender, MouseEventArgs e)
         {
-            nie_bt.Image = (System.Drawing.Image)(obrazki[0, 0]);
+            nie_bt.Image = obrazki[0, 0];
         }
 
         private void nie_bt_MouseLeave(Object sender, EventArgs e)
         {
-            nie_bt.Image = (System.Drawing.Image)(obrazki[0, 1]);
+            nie_bt.Image = obrazki[0, 1];
         }
 
         /// <summary>

@@ -337,22 +337,22 @@ namespace PELLEBEX
 
         private void usunWybrane_bt_MouseMove(Object sender, MouseEventArgs e)
         {
-            usunWybrane_bt.Image = (System.Drawing.Image)(obrazki[1,0]);
+            usunWybrane_bt.Image = obrazki[1,0];
         }
 
         private void usunWybrane_bt_MouseLeave(Object sender, EventArgs e)
         {
-            usunWybrane_bt.Image = (System.Drawing.Image)(obrazki[1,1]);
+            usunWybrane_bt.Image = obrazki[1,1];
         }
 
         private void anuluj_bt_MouseMove(Object sender, MouseEventArgs e)
         {
-            anuluj_bt.Image = (System.Drawing.Image)(obrazki[0,0]);
+            anuluj_bt.Image = obrazki[0,0];
         }
 
         private void anuluj_bt_MouseLeave(Object sender, EventArgs e)
         {
-            anuluj_bt.Image = (System.Drawing.Image)(obrazki[0,1]);
+            anuluj_bt.Image = obrazki[0,1];
         }
     }
 }
