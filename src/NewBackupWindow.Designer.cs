@@ -64,7 +64,7 @@ namespace PELLEBEX
             this.closeButton.TabIndex = 74;
             this.closeButton.Text = "Zamknij";
             this.closeButton.UseVisualStyleBackColor = true;
-            this.closeButton.Click += new System.EventHandler(this.applyButton_Click);
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // createButton
             // 
@@ -81,7 +81,7 @@ namespace PELLEBEX
             this.createButton.TabIndex = 75;
             this.createButton.Text = "Utwórz kopię zapasową";
             this.createButton.UseVisualStyleBackColor = true;
-            this.createButton.Click += new System.EventHandler(this.closeButton_Click);
+            this.createButton.Click += new System.EventHandler(this.createButton_Click);
             // 
             // lowerPanel
             // 

@@ -22,10 +22,7 @@ namespace PELLEBEX
             Set_language();
         }
 
-        /// <summary>
-        /// Wired to createButton's Click in the designer, not closeButton.
-        /// </summary>
-        private void closeButton_Click(object sender, EventArgs e)
+        private void createButton_Click(object sender, EventArgs e)
         {
             if (nameBox.Text.Length > 0)
             {
@@ -118,9 +115,9 @@ namespace PELLEBEX
         }
 
         /// <summary>
-        /// Wired to closeButton, so this closes without calling windowResult.
+        /// Closes without calling windowResult.
         /// </summary>
-        private void applyButton_Click(object sender, EventArgs e)
+        private void closeButton_Click(object sender, EventArgs e)
         {
             Close();
         }
