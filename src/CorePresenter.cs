@@ -3207,9 +3207,7 @@ namespace PELLEBEX
             if (!workingOnFile && appState == APP_STATE.NORMAL_COMMUNICATION)
             {
                 commandForFlex.Clear();
-                List<object> backupContent;
-                var fileData = await FlexFileManager.GetDataFromFileAsync(backupPath);
-                backupContent = fileData;
+                var backupContent = await FlexFileManager.GetDataFromFileAsync(backupPath);
 
                 if (backupContent.Count > 0)
                 {
