@@ -384,7 +384,7 @@ namespace PELLEBEX.Tests
 
         /// <summary>
         /// The filter button's own handler: the designer keeps the button hidden
-        /// (Form1_Part3.cs eventsFilterButton.Visible = false).
+        /// (Form1.Layout.RemotesEventsAndSchedules.cs eventsFilterButton.Visible = false).
         /// </summary>
         private static EventsFilterWindow OpenEventsFilter(Form1 form)
         {
