@@ -120,6 +120,8 @@ namespace PELLEBEX
         public AddRemoteControllerWindow(IRemoteEditorCallback presenter)
         {
             InitializeComponent();
+            obrazki[0, 0] = obrazki[0, 1] = anuluj_bt.Image;
+            obrazki[1, 0] = obrazki[1, 1] = ok_bt.Image;
             this.presenter = presenter;
             jezyk = Properties.Main.Default.Language;
             modifyWindowView();
@@ -697,7 +699,7 @@ namespace PELLEBEX
             leftArrow.Text = "<";
             leftArrow.Font = font15;
             leftArrow.Click += this.arrow_Click;
-            leftArrow.Enabled = false;
+            leftArrow.Enabled = liczba_guzikow > ile_guzikow_wyswietlac;
 
             System.Windows.Forms.Button rightArrow = new Button();
             rightArrow.Size = new Size(100, 35);
@@ -715,7 +717,7 @@ namespace PELLEBEX
             rightArrow.Text = ">";
             rightArrow.Font = font15;
             rightArrow.Click += this.arrow_Click;
-            rightArrow.Enabled = false;
+            rightArrow.Enabled = liczba_guzikow > ile_guzikow_wyswietlac;
 
 
             // tworzenie guzików
@@ -990,8 +992,11 @@ namespace PELLEBEX
                 pamiecPilotow[Convert.ToInt32(remotesGrid.Rows[e.RowIndex].Cells[1].Value.ToString()) - 1] = false;
                 presenter.Delete_selected_rc_from_added_list(remotesGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                 remotesGrid.Rows.RemoveAt(e.RowIndex);
-                // The row under the deleted one must not take the description being edited.
+                // The description being edited is dropped with its editor, so neither Enter nor
+                // the row under the deleted one takes it.
                 edytowany_pilot = -1;
+                opis_tb.Visible = false;
+                licz_znaki.Visible = false;
                 return;
             }
 

@@ -40,6 +40,8 @@ namespace PELLEBEX
         public ClipboardPasteWindow()
         {
             InitializeComponent();
+            this.obrazki[0, 0] = this.obrazki[0, 1] = this.anuluj_bt.Image;
+            this.obrazki[1, 0] = this.obrazki[1, 1] = this.wklej_bt.Image;
             Set_theme(Properties.Main.Default.Theme);
         }
 

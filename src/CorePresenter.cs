@@ -3835,12 +3835,13 @@ namespace PELLEBEX
         }
 
         /// <summary>
-        /// Cancels synchronization. lastSendedCommand is set to the configuration fetch, so a
-        /// timeout retry would send that and not the cancel.
+        /// Cancels synchronization and stops the reply timeout, so no retry follows the cancel.
+        /// lastSendedCommand is set to the configuration fetch.
         /// </summary>
         public void ViewCancel_synchronization()
         {
             view.Show_in_log_box("Anulowanie synchronizacji!!!\r\n");
+            StopTimeoutTimer();
             appState = APP_STATE.NORMAL_COMMUNICATION;
             view.ShowMenu(false);
 

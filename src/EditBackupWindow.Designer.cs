@@ -184,6 +184,8 @@ namespace PELLEBEX
         public EditBackupWindow(string currentName, Save save, int index)
         {
             InitializeComponent();
+            obrazki[0, 0] = obrazki[0, 1] = anuluj_bt.Image;
+            obrazki[1, 0] = obrazki[1, 1] = zapiszZmiany_bt.Image;
             opis_tb.Text = currentName;
             zapisz = save;
             indeks = index;

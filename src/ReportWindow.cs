@@ -14,6 +14,8 @@ namespace PELLEBEX
         public ReportWindow(string filePath)
         {
             InitializeComponent();
+            this.obrazki[0, 0] = this.obrazki[0, 1] = this.drukuj_bt.Image;
+            this.obrazki[1, 0] = this.obrazki[1, 1] = this.konfig_bt.Image;
             Set_theme(Properties.Main.Default.Theme);
             Set_language();
             webBrowser1.Navigate(filePath);

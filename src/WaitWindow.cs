@@ -188,6 +188,7 @@ namespace PELLEBEX
 		public WaitWindow(CancelCallback cancel, System.Globalization.CultureInfo culture)
 		{
 			InitializeComponent();
+			obrazki[0,0] = obrazki[0,1] = anuluj_bt.Image;
 			cancelSync = cancel;
 			Set_theme(Properties.Main.Default.Theme);
 			Set_language(culture);

@@ -164,6 +164,9 @@ namespace PELLEBEX.Tests
             Ui.OnWindow<EditBackupWindow>(w =>
             {
                 Ui.Get<TextBox>(w, "opis_tb").Text = name + "-b";
+                // The pointer passing over a button leaves its image in place.
+                Ui.Call(w, "zapiszZmiany_bt_MouseLeave", null, EventArgs.Empty);
+                Assert.NotNull(Ui.Get<Button>(w, "zapiszZmiany_bt").Image);
                 Ui.Click(w, "zapiszZmiany_bt");
             });
             Ui.Click(form, "editBackupButton");
@@ -266,6 +269,8 @@ namespace PELLEBEX.Tests
                 var panel = Application.OpenForms.OfType<PositionPanel>().Single();
                 panel.Controls.OfType<Button>().First(b => b.Text == "7").PerformClick();
                 Assert.Equal("7", grid.Rows[0].Cells[1].Value);
+                Ui.Call(w, "wklej_bt_MouseLeave", null, EventArgs.Empty);
+                Assert.NotNull(Ui.Get<Button>(w, "wklej_bt").Image);
                 Ui.Click(w, "wklej_bt");
             });
             Ui.Click(form, "remotePasteButton");
@@ -357,15 +362,27 @@ namespace PELLEBEX.Tests
                     var grid = Ui.Get<DataGridView>(w, "remotesGrid");
                     Press_three_times(device, "3000001 1 4");
                     Press_three_times(device, "3000002 1 4");
-                    Ui.WaitFor(() => grid.RowCount == 2);
+                    Press_three_times(device, "3000003 1 4");
+                    Ui.WaitFor(() => grid.RowCount == 3);
+                    // A row deleted while its description is edited takes the editor with it.
+                    Ui.Call(w, "pozycja_bt_Click", grid, new DataGridViewCellEventArgs(2, 2));
+                    Ui.Call(w, "pozycja_bt_Click", grid, new DataGridViewCellEventArgs(3, 2));
+                    Assert.False(Ui.Get<TextBox>(w, "opis_tb").Visible);
                     // The description cell opens the editor; Enter leaves "\n" in Mono's TextBox.
                     Ui.Call(w, "pozycja_bt_Click", grid, new DataGridViewCellEventArgs(2, 0));
                     Ui.Get<TextBox>(w, "opis_tb").Text = "Lokal 12\n";
                     Ui.Call(w, "opis_tb_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                    // A Mix remote's buttons go past 19: the arrow turns to the page from 20.
+                    Ui.Call(w, "channelsGrid_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Ui.Get<Panel>(w, "buttonPanel").Controls.OfType<Button>().Single(b => b.Text == ">").PerformClick();
+                    Ui.Get<Button[]>(w, "buttony")[1].PerformClick();
+                    Ui.Call(w, "ok_bt_MouseLeave", null, EventArgs.Empty);
+                    Assert.NotNull(Ui.Get<Button>(w, "ok_bt").Image);
                     Ui.Click(w, "ok_bt");
                 });
                 Ui.WaitFor(() => device.State().Any(l => l.Contains("&0702=3000002")));
                 var first = device.State().Single(l => l.Contains("&0702=3000001&"));
+                Assert.Contains("&0703=20&", first);
                 Assert.Contains("&0735=4&", first);
                 Assert.EndsWith("&0737=Lokal 12", first);
                 Assert.Contains("&0735=4&", device.State().Single(l => l.Contains("&0702=3000002&")));
@@ -382,6 +399,8 @@ namespace PELLEBEX.Tests
             Ui.Call(form, "createReportButton_Click", null, EventArgs.Empty);
             var report = Application.OpenForms.OfType<ReportWindow>().Single();
             Assert.Equal(Properties.Messages.Report, report.Text);
+            Ui.Call(report, "drukuj_bt_MouseLeave", null, EventArgs.Empty);
+            Assert.NotNull(Ui.Get<Button>(report, "drukuj_bt").Image);
             report.Close();
         }
 
@@ -406,6 +425,8 @@ namespace PELLEBEX.Tests
             {
                 form.Show_loading_indicator(0, true);
                 var wait = Ui.Get<WaitWindow>(form, "waitWindow");
+                Ui.Call(wait, "anuluj_bt_MouseLeave", null, EventArgs.Empty);
+                Assert.NotNull(Ui.Get<Button>(wait, "anuluj_bt").Image);
                 Ui.Click(wait, "anuluj_bt");
                 Assert.True(wait.IsDisposed);
                 Assert.True(Ui.Get<Button>(form, "reconnectButton").Visible);

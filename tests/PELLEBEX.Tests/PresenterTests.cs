@@ -143,6 +143,14 @@ namespace PELLEBEX.Tests
             Receive(Header);
             Assert.Equal(new[] { "&82=A" }, Sent());
 
+            // A cancelled fetch gets no retry; reconnect asks again.
+            Presenter.ViewCancel_synchronization();
+            Sent();
+            Ui.Pump(1500);
+            Assert.Empty(Sent());
+            Presenter.Force_restart_connection();
+            Assert.Equal(new[] { "&82=A" }, Sent());
+
             // Settings and input without the channels: the channels are asked for.
             Receive(Settings);
             Assert.Equal(new[] { "&82=B" }, Sent());
